@@ -1,0 +1,71 @@
+namespace ZenmeTix.Common
+{
+    public enum MenueGroups
+    {
+        /// <summary>
+        /// The None members take the implicit value 0, which is also the default of an unset field.
+        /// Inserting or reordering members shifts every later value.
+        /// </summary>
+        mgNone,
+        mgUebersicht,
+        mgPlanung,
+        mgKunden,
+        mgTodoPin,
+        mgAuswertungen,
+        mgFormulare,
+        mgSystem,
+        mgRegistrierung
+    }
+
+    public enum MenueItems
+    {
+        miNone,
+        miStartseite,
+        miStatistikauswertungen,
+        miChartauswertungen,
+        miDruckauswertungen,
+        miKunden,
+        miTermine,
+        miToDo,
+        miPin,
+        miFormulare,
+        miDesigner,
+        miVorlagen,
+        miBenutzergruppen,
+        miBenutzer,
+        miEinstellungen,
+        miKennwort,
+        miUpdate,
+        miBestellen,
+        miLizenzschluessel
+    }
+
+    public struct MessageType
+    {
+        /// <summary>
+        /// Zero is not a defined message type here.
+        /// </summary>
+        public const int mTypeWarning = 1;
+        public const int mTypeError = 2;
+        public const int mTypeQuestion = 3;
+        public const int mTypeInformation = 4;
+    }
+    
+    public enum ReportingType
+    {
+        /// <summary>
+        /// The numbering starts at 1, so default(ReportingType) is 0 and matches no member.
+        /// </summary>
+        Statistics = 1,
+        Chart = 2,
+        List = 3
+    }
+
+    public enum ToDoParentTypes
+    {
+        /// <summary>
+        /// This is the only parent kind so far, and it is fixed at 1.
+        /// </summary>
+        ScheduleItem = 1
+    }
+}
