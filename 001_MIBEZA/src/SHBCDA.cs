@@ -476,7 +476,7 @@ namespace MIBEZA
             {
                 FDS.Open();
                 // On failure B13 keeps whatever value it held before.
-                _infoBE.InfoBlockBE.B13 = FDI.ActiveUsers.Count;
+                _infoBE.InfoBlockBE.B13 = FDI.GetActiveUsers().Count;
                 return RVal;
             }
             catch (FbException X)
