@@ -109,7 +109,7 @@ namespace ZenmeTix.ConvertOldData {
 
             try {
                 conn.Open();
-                return info.ActiveUsers.Count;
+                return info.GetActiveUsers().Count;
             } catch (FbException fir) {
                 HandleDatabaseError(fir, fir.Message, fir.StackTrace);
             } finally {
@@ -150,7 +150,7 @@ namespace ZenmeTix.ConvertOldData {
                 // For this code the user only sees a message and the process exits, without
                 // offering an error report.
                 JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10007"),
-                    (int) JVHelper.DialogButtonTypes.Ok, (int) JVHelper.MessageType.Error);
+                    2, 1);
                 Environment.Exit(-1);
                 return;
             }
@@ -161,7 +161,7 @@ namespace ZenmeTix.ConvertOldData {
             string errorMessageSendTrace = stackTrace.GetFrame(1).GetMethod().Name;
             string errorClassSendTrace = stackTrace.GetFrame(1).GetMethod().ReflectedType.Name;
             JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1037"),
-                (int) JVHelper.DialogButtonTypes.Ok, (int) JVHelper.MessageType.Error);
+                2, 1);
 
             _errorMail = new ErrorMail();
             // The report is sent only if the user confirms the dialog; cancelling just shows a
@@ -192,7 +192,7 @@ namespace ZenmeTix.ConvertOldData {
                     message = new MailMessage(fromMail, toMail);
                 } catch {
                     JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"),
-                        (int) JVHelper.DialogButtonTypes.Ok, (int) JVHelper.MessageType.Error);
+                        2, 1);
                     return;
                 }
 
@@ -202,14 +202,14 @@ namespace ZenmeTix.ConvertOldData {
                 try {
                     smtp.Send(message);
                     JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1094"),
-                        (int) JVHelper.DialogButtonTypes.Ok, (int) JVHelper.MessageType.Error);
+                        2, 1);
                 } catch {
                     JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"),
-                        (int) JVHelper.DialogButtonTypes.Ok, (int) JVHelper.MessageType.Error);
+                        2, 1);
                 }
             } else {
                 JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"),
-                    (int) JVHelper.DialogButtonTypes.Ok, (int) JVHelper.MessageType.Error);
+                    2, 1);
             }
 
             Environment.Exit(-1);

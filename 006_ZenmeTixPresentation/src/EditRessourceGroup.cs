@@ -523,7 +523,7 @@ namespace ZenmeTix.Presentation
 			}
 			else
 			{
-				JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1046"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+				JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1046"), 4, 1);
 				this.DialogResult = DialogResult.None;
 			}
 		}

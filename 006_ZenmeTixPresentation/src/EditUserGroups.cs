@@ -369,7 +369,7 @@ namespace ZenmeTix.Presentation
                 }
                 else
                 {
-                    TalsaLia.ShowMessageDialog(ResourceHandler.GetMessage("msg1106"), TalsaLia.InfoOrError.Info, TalsaLia.OkOrCancel.Ok);
+                    TalsaLia.ShowMessageDialog(ResourceHandler.GetMessage("msg1106"), 4, 1);
                     // None keeps the dialog open so the user can change the name.
                     DialogResult = DialogResult.None;
                 }

@@ -168,7 +168,7 @@ namespace ZenmeTix.Presentation
 
       // The category list is loaded after the grid is bound, so cells painted during binding still
       // look up each colour on their own.
-      this._pinTypesList = this._selectListDA.LoadSelectListByID(AuswahllistenId.Pin_Kategorien.ToString(), null);
+      this._pinTypesList = this._selectListDA.LoadSelectListByID(AuswahllistenId.PINTYPE.ToString(), null);
       
       this.Cursor = Cursors.Default;
     }
@@ -210,7 +210,7 @@ namespace ZenmeTix.Presentation
     {
       // The category editor is shown modally; colours already cached in the grid are read again on
       // the next paint.
-      using (SelectList selectList = new SelectList(AuswahllistenId.Pin_Kategorien.ToString(), string.Empty))
+      using (SelectList selectList = new SelectList(AuswahllistenId.PINTYPE.ToString(), string.Empty))
       {
         selectList.ShowDialog();
       }
@@ -396,7 +396,7 @@ namespace ZenmeTix.Presentation
         if (this._activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
         {
           if (
-            TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1003"), ColorKind.NOTE, Buttons.YESNO)
+            TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1003"), 3, 4)
             == DialogResult.OK)
           {
             // Löschen aus der DB

@@ -6,7 +6,7 @@ using System.Data;
 using ZenmeTix.DomainModel;
 using ZenmeTix.BusinessEntities;
 using ZenmeTix.DataAdapter;
-using ZenmeTix.Common.JVHelper;
+using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 
 
 

@@ -160,7 +160,7 @@ namespace ZenmeTix.Presentation
         {
             this.lblBereich.Text = "Auswahllisten - Typen";
             this.tbcMain.SelectedTabPage = this.tbpMainAuswahllisten;
-            this._selectListTyp = AuswahllistenId.Typen.ToString();
+            this._selectListTyp = AuswahllistenId.SCHEDTYPE.ToString();
             this.SetColumns();
             this.LoadSelectListData();
             this.CheckSelectListButtons();
@@ -171,7 +171,7 @@ namespace ZenmeTix.Presentation
         {
             this.lblBereich.Text = "Auswahllisten - Status";
             this.tbcMain.SelectedTabPage = this.tbpMainAuswahllisten;
-            this._selectListTyp = AuswahllistenId.Status.ToString();
+            this._selectListTyp = AuswahllistenId.SCHEDSTATE.ToString();
             this.SetColumns();
             this.LoadSelectListData();
             this.CheckSelectListButtons();
@@ -182,10 +182,7 @@ namespace ZenmeTix.Presentation
         {
             this.lblBereich.Text = "Auswahllisten - Beschriftungen";
             this.tbcMain.SelectedTabPage = this.tbpMainAuswahllisten;
-            // The page captioned as labels uses the Klassifikation list, and the groups page below
-            // uses Konfiguration. The captions and the enum names do not match, so check the
-            // mapping before renaming either.
-            this._selectListTyp = AuswahllistenId.Klassifikation.ToString();
+            this._selectListTyp = AuswahllistenId.ScheduleLabel.ToString();
             this.SetColumns();
             this.LoadSelectListData();
             this.CheckSelectListButtons();
@@ -196,7 +193,7 @@ namespace ZenmeTix.Presentation
         {
             this.lblBereich.Text = "Auswahllisten - Gruppen";
             this.tbcMain.SelectedTabPage = this.tbpMainAuswahllisten;
-            this._selectListTyp = AuswahllistenId.Konfiguration.ToString();
+            this._selectListTyp = AuswahllistenId.SCHEDGROUP.ToString();
             this.SetColumns();
             this.LoadSelectListData();
             this.CheckSelectListButtons();

@@ -220,9 +220,9 @@ namespace ZenmeTix.Presentation
             grdSelectList.Columns["VALUE2"].Visible = false;
             grdSelectList.Columns["GROUPAREA"].Visible = false;
             grdSelectList.Columns["TEXT"].VisibleIndex = 0;
-            // Only AREADEFDEF uses VALUE2, which holds the hatched flag. AREASCHEDTYPE shows only
+            // Only SCHEDSTATE uses VALUE2, which holds the hatched flag. SCHEDTYPE shows only
             // the colour in VALUE1. Every other type shows just the text and the group flag.
-            if (_selectListTyp == AuswahllistenId.AREADEFDEF.ToString())
+            if (_selectListTyp == AuswahllistenId.SCHEDSTATE.ToString())
             {
                 grdSelectList.Columns["VALUE1"].Visible = true;
                 grdSelectList.Columns["VALUE2"].Visible = true;
@@ -232,7 +232,7 @@ namespace ZenmeTix.Presentation
                 grdSelectList.Columns["VALUE2"].VisibleIndex = 2;
                 grdSelectList.Columns["GROUPAREA"].VisibleIndex = 3;
             }
-            else if (_selectListTyp == AuswahllistenId.AREASCHEDTYPE.ToString())
+            else if (_selectListTyp == AuswahllistenId.SCHEDTYPE.ToString())
             {
                 grdSelectList.Columns["VALUE1"].Visible = true;
                 grdSelectList.Columns["GROUPAREA"].Visible = true;
@@ -322,14 +322,14 @@ namespace ZenmeTix.Presentation
             using (EditSelectList frm = new EditSelectList())
             {
                 frm.chkSchraffiert.Checked = false;
-                // To-do and schedule-group lists carry no colour, so the colour picker is hidden.
-                // Only AREADEFDEF entries can be hatched.
-                if (_selectListTyp == AuswahllistenId.AREATODO.ToString() || _selectListTyp == AuswahllistenId.AREASCHEDGRP.ToString())
+                // Label and schedule-group lists carry no colour, so the colour picker is hidden.
+                // Only SCHEDSTATE entries can be hatched.
+                if (_selectListTyp == AuswahllistenId.ScheduleLabel.ToString() || _selectListTyp == AuswahllistenId.SCHEDGROUP.ToString())
                 {
                     frm.lblFarbe.Visible = false;
                     frm.cmbFarbe.Visible = false;
                 }
-                if (_selectListTyp != AuswahllistenId.AREADEFDEF.ToString())
+                if (_selectListTyp != AuswahllistenId.SCHEDSTATE.ToString())
                 {
                     frm.chkSchraffiert.Visible = false;
                 }
@@ -342,7 +342,7 @@ namespace ZenmeTix.Presentation
                     _selectListBE.MODDATE = System.DateTime.Today;
                     _selectListBE.MODUSER = ActiveUserBE.Create.UserBE.USRID;
                     _selectListBE.TEXT = frm.txtText.Text;
-                    if (_selectListTyp == AuswahllistenId.AREATODO.ToString() || _selectListTyp == AuswahllistenId.AREASCHEDGRP.ToString())
+                    if (_selectListTyp == AuswahllistenId.ScheduleLabel.ToString() || _selectListTyp == AuswahllistenId.SCHEDGROUP.ToString())
                     {
                         // Lists without colour store empty strings, not null. The edit dialog
                         // reads VALUE1.Length, which needs a non-null value.
@@ -416,12 +416,12 @@ namespace ZenmeTix.Presentation
                     // The raw VALUE2 string is handed to the checkbox, which is expected to map
                     // "Tentative" to checked.
                     frm.chkSchraffiert.EditValue = _selectListBE.VALUE2;
-                    if (_selectListBE.AREAID == AuswahllistenId.AREATODO.ToString() || _selectListBE.AREAID == AuswahllistenId.AREASCHEDGRP.ToString())
+                    if (_selectListBE.AREAID == AuswahllistenId.ScheduleLabel.ToString() || _selectListBE.AREAID == AuswahllistenId.SCHEDGROUP.ToString())
                     {
                         frm.lblFarbe.Visible = false;
                         frm.cmbFarbe.Visible = false;
                     }
-                    if (_selectListBE.AREAID != AuswahllistenId.AREADEFDEF.ToString())
+                    if (_selectListBE.AREAID != AuswahllistenId.SCHEDSTATE.ToString())
                     {
                         frm.chkSchraffiert.Visible = false;
                     }
@@ -435,7 +435,7 @@ namespace ZenmeTix.Presentation
                         _selectListBE.TEXT = frm.txtText.Text;
                         // The branch is chosen by the current list type, while the dialog above
                         // was set up from the entry's AREAID.
-                        if (_selectListTyp == AuswahllistenId.AREATODO.ToString() || _selectListTyp == AuswahllistenId.AREASCHEDGRP.ToString())
+                        if (_selectListTyp == AuswahllistenId.ScheduleLabel.ToString() || _selectListTyp == AuswahllistenId.SCHEDGROUP.ToString())
                         {
                             _selectListBE.VALUE1 = "";
                             _selectListBE.VALUE2 = "";
@@ -481,27 +481,27 @@ namespace ZenmeTix.Presentation
 
                 // Groups, states and types still used by schedule entries cannot be deleted.
                 // msg1082 is shown and nothing is removed. Other list types have no such check.
-                if (_selectListTyp == AuswahllistenId.AREASCHEDGRP.ToString())
+                if (_selectListTyp == AuswahllistenId.SCHEDGROUP.ToString())
                 {
                     if (_scheduleItemsDA.EntriesForScheduleGroupExist(intSelId))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), (int)JVMessageDialog.MessageType.Error, (int)JVMessageDialog.ButtonSet.Ok);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1);
                         return;
                     }
                 }
-                else if (_selectListTyp == AuswahllistenId.AREADEFDEF.ToString())
+                else if (_selectListTyp == AuswahllistenId.SCHEDSTATE.ToString())
                 {
                     if (_scheduleItemsDA.EntriesForScheduleStateExist(intSelId))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), (int)JVMessageDialog.MessageType.Error, (int)JVMessageDialog.ButtonSet.Ok);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1);
                         return;
                     }
                 }
-                else if (_selectListTyp == AuswahllistenId.AREASCHEDTYPE.ToString())
+                else if (_selectListTyp == AuswahllistenId.SCHEDTYPE.ToString())
                 {
                     if (_scheduleItemsDA.EntriesForScheduleTypeExist(intSelId))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), (int)JVMessageDialog.MessageType.Error, (int)JVMessageDialog.ButtonSet.Ok);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1);
                         return;
                     }
                 }
@@ -509,7 +509,7 @@ namespace ZenmeTix.Presentation
                 // when the user cancels.
                 if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
                 {
-                    if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), (int)JVMessageDialog.MessageType.Question, (int)JVMessageDialog.ButtonSet.OkCancel) == DialogResult.OK)
+                    if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4) == DialogResult.OK)
                     {
                         _selectListDA.DeleteSelectList(intSelId);
                     }
@@ -660,7 +660,7 @@ namespace ZenmeTix.Presentation
 
             // Assigned resources are counted only in group mode. In any other mode the flag stays
             // false, and msg1084 is shown before the times are checked.
-            if (rgArea.SelectedIndex == (int)JVScheduler.RessourceSelectionType.Group)
+            if (rgArea.SelectedIndex == 2)
             {
                 for (int i = 0; i < grdRessourcelisteView.RowCount; i++)
                 {
@@ -674,7 +674,7 @@ namespace ZenmeTix.Presentation
             {
                 // When this returns early, the working times are never checked and msg1080 is not
                 // shown.
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1084"), (int)JVMessageDialog.MessageType.Error, (int)JVMessageDialog.ButtonSet.Ok);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1084"), 2, 1);
                 return isValid;
             }
 
@@ -736,7 +736,7 @@ namespace ZenmeTix.Presentation
             }
             if (!isValid)
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1080"), (int)JVMessageDialog.MessageType.Error, (int)JVMessageDialog.ButtonSet.Ok);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1080"), 2, 1);
             }
             return isValid;
         }

@@ -721,7 +721,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void btnEditHolidays_Click(object sender, EventArgs e)
         {
-            _selectHolidays = new SelectHolidays();
+            _selectHolidays = new SelectFromHolidayList();
             _selectHolidays.ShowDialog();
             // Reloads the holiday list once the dialog closes, however it was closed, so edits
             // made there show up in the grid.

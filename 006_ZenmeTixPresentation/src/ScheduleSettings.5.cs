@@ -316,7 +316,7 @@ namespace ZenmeTix.Presentation
             if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
             {
                 blnFrageDelete = false;
-                if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageButtons.OKCancel, MessageIcon.Warning) == DialogResult.OK)
+                if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 1, 4) == DialogResult.OK)
                 {
                     blnFrageDelete = true;
                 }
@@ -351,7 +351,7 @@ namespace ZenmeTix.Presentation
                 }
                 else
                 {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1102"), MessageButtons.OK, MessageIcon.Information);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1102"), 4, 1);
                 }
             }
         }

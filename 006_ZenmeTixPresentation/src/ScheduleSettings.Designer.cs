@@ -343,8 +343,8 @@ namespace ZenmeTix.Presentation
             _resSettingsDA.UpdateMappings(_resSettingsBE);
             ZenmeTix.Common.JVHelper.ShowMessageDialog(
                 ZenmeTix.Common.JVHelper.ResourceHandler.GetMessage("msg1083"),
-                (int) ZenmeTix.Common.DialogButtons.Close,
-                (int) ZenmeTix.Common.DialogSymbol.Warning
+                1,
+                1
                 );
         }
 
@@ -365,7 +365,7 @@ namespace ZenmeTix.Presentation
             _ressourceBE = new ZenmeTix.BusinessEntities.RessourceBE();
             var editRessource = new EditRessource(_ressourceBE,_resSettingsBE);
             Cursor = Cursors.Default;
-            ZenmeTix.Common.Globals.ErfassStatus = (int)ZenmeTix.Common.ErfZustand.neu;
+            ZenmeTix.Common.Globals.ErfassStatus = (int)ZenmeTix.Common.Globals.ErfassStatusTypes.New;
             editRessource.bar1.Visible = false;
             if (editRessource.ShowDialog() == DialogResult.OK)
             {
@@ -379,7 +379,7 @@ namespace ZenmeTix.Presentation
         {
             Cursor = Cursors.WaitCursor;                       
             _ressourceBE = (ZenmeTix.BusinessEntities.RessourceBE)(grdSelectRessourceView.GetRow(grdSelectRessourceView.FocusedRowHandle));
-            ZenmeTix.Common.Globals.ErfassStatus = (int)ZenmeTix.Common.ErfZustand.veraendern;
+            ZenmeTix.Common.Globals.ErfassStatus = (int)ZenmeTix.Common.Globals.ErfassStatusTypes.Update;
             EditRessource editRessource = new EditRessource(_ressourceBE,_resSettingsBE);    
             Cursor = Cursors.Default;
             editRessource.bar1.Visible = false;
@@ -398,8 +398,8 @@ namespace ZenmeTix.Presentation
                 if (
                     ZenmeTix.Common.JVHelper.ShowMessageDialog(
                         ZenmeTix.Common.JVHelper.ResourceHandler.GetMessage("msg1003"),
-                        (int)ZenmeTix.Common.DialogButtons.OK_Cancel,
-                        (int)ZenmeTix.Common.DialogSymbol.Question) == DialogResult.OK)
+                        3,
+                        4) == DialogResult.OK)
                 {
                     messageOk = true;
                 }
@@ -421,8 +421,8 @@ namespace ZenmeTix.Presentation
                 {
                     ZenmeTix.Common.JVHelper.ShowMessageDialog(
                         ZenmeTix.Common.JVHelper.ResourceHandler.GetMessage("msg1101"),
-                        (int)ZenmeTix.Common.DialogButtons.OK,
-                        (int)ZenmeTix.Common.DialogSymbol.Warning
+                        1,
+                        1
                         );
                 }
             }

@@ -66,7 +66,7 @@ namespace ZenmeTix.Presentation
 
         EditRessourceGroup   _editRessourceGroup;
         SelectRessourceGroup _selectRessourceGroup;
-        SelectHolidays       _selectHolidays;
+        SelectFromHolidayList _selectHolidays;
 
         string               _selectListTyp;
         string               _scheduleID;

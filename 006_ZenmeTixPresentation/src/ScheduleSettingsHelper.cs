@@ -1033,7 +1033,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         public void SetStatuses(ScheduleBE scheduleBE)
         {
-            _schedulerForm._statusesList = _selectListDA.LoadSelectListByID(AuswahllistenId.PLANUNGSSTATUS.ToString(), scheduleBE.SCHEDID);
+            _schedulerForm._statusesList = _selectListDA.LoadSelectListByID(AuswahllistenId.SCHEDSTATE.ToString(), scheduleBE.SCHEDID);
 
             this._schedulerForm.schedulerStorage1.Appointments.Statuses.Clear();
             this._schedulerForm.chkPlanungsstatus.Items.Clear(); 
@@ -1089,7 +1089,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         public void SetTypes(ScheduleBE scheduleBE)
         {
-            _schedulerForm._typesList = _selectListDA.LoadSelectListByID(AuswahllistenId.PLANUNGSTYPEN.ToString(), scheduleBE.SCHEDID);
+            _schedulerForm._typesList = _selectListDA.LoadSelectListByID(AuswahllistenId.SCHEDTYPE.ToString(), scheduleBE.SCHEDID);
 
             this._schedulerForm.schedulerStorage1.Appointments.Labels.Clear();
             this._schedulerForm.chkPlanungstyp.Items.Clear(); 
@@ -1124,7 +1124,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         public void SetBeschriftung(ScheduleBE scheduleBE)
         {
-            _schedulerForm._labelsList = _selectListDA.LoadSelectListByID(AuswahllistenId.SCHEDULEBESCHRIFTUNG.ToString(), scheduleBE.SCHEDID);
+            _schedulerForm._labelsList = _selectListDA.LoadSelectListByID(AuswahllistenId.ScheduleLabel.ToString(), scheduleBE.SCHEDID);
 
             this._schedulerForm.chkBeschriftung.Items.Clear(); 
             this._schedulerForm.lbcBeschriftungen.Items.Clear(); 
@@ -1141,7 +1141,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         public void SetTeam()
         {
-            _schedulerForm._groupsList = _selectListDA.LoadSelectListByID(AuswahllistenId.TEAM.ToString(), "");
+            _schedulerForm._groupsList = _selectListDA.LoadSelectListByID(AuswahllistenId.SCHEDGROUP.ToString(), "");
 
             this._schedulerForm.chkTeam.Items.Clear(); 
             foreach (var item in _schedulerForm._groupsList)

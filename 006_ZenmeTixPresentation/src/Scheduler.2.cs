@@ -36,7 +36,7 @@ namespace ZenmeTix.Presentation
                     if (chkTeam.Items[i].CheckState == CheckState.Unchecked)
                     {
                         IEnumerable<SelectListBE> result1 = from p in _groupsList
-                                                            where p.TEXT == chkTeam.Items[i].Value.ToString() && p.AREAID == AuswahllistenId.AlteGruppennummern.ToString()
+                                                            where p.TEXT == chkTeam.Items[i].Value.ToString() && p.AREAID == AuswahllistenId.SCHEDGROUP.ToString()
                                                             select p;
 
                         // An unchecked team without a matching selection list entry adds no
@@ -54,7 +54,7 @@ namespace ZenmeTix.Presentation
                     if (chkPlanungstyp.Items[i].CheckState == CheckState.Unchecked)
                     {
                         IEnumerable<SelectListBE> result2 = from p in _typesList
-                                                            where p.TEXT == chkPlanungstyp.Items[i].Value.ToString() && p.AREAID == AuswahllistenId.Etiketten.ToString()
+                                                            where p.TEXT == chkPlanungstyp.Items[i].Value.ToString() && p.AREAID == AuswahllistenId.SCHEDTYPE.ToString()
                                                             select p;
                         if (result2.Count() >= 1)
                             sqlBefehleTypen += "SCHEDULETYPE <> " + result2.ElementAt(0).SELID.ToString() + " and ";
@@ -69,7 +69,7 @@ namespace ZenmeTix.Presentation
                     if (chkPlanungsstatus.Items[i].CheckState == CheckState.Unchecked)
                     {
                         IEnumerable<SelectListBE> result3 = from p in _statusesList
-                                                            where p.TEXT == chkPlanungsstatus.Items[i].Value.ToString() && p.AREAID == AuswahllistenId.Status.ToString()
+                                                            where p.TEXT == chkPlanungsstatus.Items[i].Value.ToString() && p.AREAID == AuswahllistenId.SCHEDSTATE.ToString()
                                                             select p;
                         if (result3.Count() >= 1)
                             sqlBefehleStatus += "SCHEDULESTATE <> " + result3.ElementAt(0).SELID.ToString() + " and ";
@@ -265,7 +265,7 @@ namespace ZenmeTix.Presentation
                                 // the whole series, or Cancel to edit just this entry in the
                                 // single entry dialog.
                                 if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1076"),
-                                                          MessageBoxIcon.Question, MessageBoxButtons.OKCancel) == DialogResult.OK)
+                                                          3, 4) == DialogResult.OK)
                                 {
                                     using (EditScheduleItemSeries ErfassungSeries = new EditScheduleItemSeries(e.Appointment, scScheduler,
                                         _ressourceGroupBE, _scheduleBE, _resSettingsBE))

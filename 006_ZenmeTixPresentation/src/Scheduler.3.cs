@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraEditors;
 using ZenmeTix.BusinessEntities;
-using ZenmeTix.Common.JVHelper;
+using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 using ZenmeTix.Common;
 using ZenmeTix.Common.StringHelperClass.StringHash;
 using ZenmeTix.DataControl;

@@ -140,7 +140,7 @@ namespace ZenmeTix.Presentation
             {
                 // An item counts as new either in New mode or when it has no id yet. An empty
                 // string id does not count as new here, because only null is tested.
-                if (Globals.ErfassStatus == (int)EditMode.New || scheduleItemBE.SCHEDITEMID == null)
+                if (Globals.ErfassStatus == (int)Globals.ErfassStatusTypes.New || scheduleItemBE.SCHEDITEMID == null)
                 {
                     // Outside a drag, the insert gets a copy, and the returned object is the one
                     // that goes into the list. During a drag, the passed object itself is
@@ -378,7 +378,7 @@ namespace ZenmeTix.Presentation
                     // If no appointment matches, app stays null, and CreateNewAppointmentObject
                     // then dereferences null and throws.
                     if (app != null)
-                        Globals.ErfassStatus = (int)EditMode.Edit;
+                        Globals.ErfassStatus = (int)Globals.ErfassStatusTypes.Update;
 
                     using (EditScheduleItem form = new EditScheduleItem(CreateNewAppointmentObject(app), scScheduler, _ressourceGroupBE, _scheduleBE, _resSettingsBE, this, _holidaysList))
                     {
@@ -404,7 +404,7 @@ namespace ZenmeTix.Presentation
                 }
                 else
                     JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1023"),
-                        JVMessageBoxButtons.OK, JVMessageBoxIcon.Warning);
+                        1, 1);
             }
         }
 
@@ -443,7 +443,7 @@ namespace ZenmeTix.Presentation
 				if (scScheduler.SelectedAppointments.Count > 0)
 					scScheduler.ShowEditAppointmentForm(scScheduler.SelectedAppointments[0]);
 				else
-					JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1023"), JVMessageBoxButtons.OK, JVMessageBoxIcon.Warning);
+					JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1023"), 1, 1);
 			}
 			else if (tbcSchedule.SelectedTabPage == tpScheduleList)
 				grdScheduleView_DoubleClick(sender, null);
@@ -464,7 +464,7 @@ namespace ZenmeTix.Presentation
 						if (scScheduler.SelectedAppointments[0].CustomFields["SERIESID"].ToString().Length > 0)
 						{
 							if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1078"),
-								JVMessageBoxButtons.OKCancel, JVMessageBoxIcon.Question) == DialogResult.OK)
+								3, 4) == DialogResult.OK)
 							{
 								// Only the series items are deleted on this path. Linked to-dos
 								// are not deleted here.
@@ -485,7 +485,7 @@ namespace ZenmeTix.Presentation
 							if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
 							{
 								if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1024"),
-									JVMessageBoxButtons.OKCancel, JVMessageBoxIcon.Question) == DialogResult.OK)
+									3, 4) == DialogResult.OK)
 								{
 									_scheduleItemsDA.DeleteScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString());
 									_todoDA.DeleteToDoForScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString(),
@@ -507,7 +507,7 @@ namespace ZenmeTix.Presentation
 						if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
 						{
 							if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1024"),
-								JVMessageBoxButtons.OKCancel, JVMessageBoxIcon.Question) == DialogResult.OK)
+								3, 4) == DialogResult.OK)
 							{
 								_scheduleItemsDA.DeleteScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString());
 								_todoDA.DeleteToDoForScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString(),
@@ -527,7 +527,7 @@ namespace ZenmeTix.Presentation
 				else
 				{
 					JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1025"),
-						JVMessageBoxButtons.OK, JVMessageBoxIcon.Warning);
+						1, 1);
 				}
 			}
 			else if (tbcSchedule.SelectedTabPage == tpScheduleList)
@@ -540,7 +540,7 @@ namespace ZenmeTix.Presentation
 					if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
 					{
 						if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"),
-							JVMessageBoxButtons.OKCancel, JVMessageBoxIcon.Question) == DialogResult.OK)
+							3, 4) == DialogResult.OK)
 						{
 							_scheduleItemsDA.DeleteScheduleItem(scItemBE.SCHEDITEMID);
 							_todoDA.DeleteToDoForScheduleItem(scItemBE.SCHEDITEMID, scItemBE.RESORIGID);
@@ -560,7 +560,7 @@ namespace ZenmeTix.Presentation
 		/// <summary>Serienplanung erstellen</summary>
 		private void btnSerienplanung_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			Globals.ErfassStatus = (int)EditMode.New;
+			Globals.ErfassStatus = (int)Globals.ErfassStatusTypes.New;
 			// Passing null means a new series is created and not an existing one being edited.
 			using (EditScheduleItemSeries form = new EditScheduleItemSeries(null, scScheduler, _ressourceGroupBE, _scheduleBE,_resSettingsBE))
 			{

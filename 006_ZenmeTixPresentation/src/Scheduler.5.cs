@@ -10,7 +10,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using ZenmeTix.BusinessEntities;
 using ZenmeTix.BusinessEngine;
-using ZenmeTix.Common.TalsaLia;
+using ResourceHandler = ZenmeTix.Common.TalsaLia.ResourceHandler;
 
 namespace ZenmeTix.Presentation
 {

@@ -21,7 +21,7 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.UI;
 using ZenmeTix.BusinessEntities;
 using ZenmeTix.Common;
-using ZenmeTix.Common.JVHelper;
+using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 using ZenmeTix.Common.Report;
 using ZenmeTix.DataAdapter;
 using myPlanCh.Properties;

@@ -100,36 +100,36 @@ namespace ZenmeTix.Presentation
             // If the type matches none of the known lists, the title keeps its resource text with
             // no suffix.
             string TextTmp = this.Text + " - ";
-            if (m_SelectListTyp == AuswahllistenId.Country.ToString())
+            if (m_SelectListTyp == AuswahllistenId.CUSTCOUNTRY.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelCustCountry");
             }
-            if (m_SelectListTyp == AuswahllistenId.Department.ToString())
+            if (m_SelectListTyp == AuswahllistenId.CUSTDEPARTMENT.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelCustDepartment");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.Role.ToString())
+            if (m_SelectListTyp == AuswahllistenId.CUSTROLE.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelCustRole");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.Salutation.ToString())
+            if (m_SelectListTyp == AuswahllistenId.CUSTSALUTATION.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelCustSalutation");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.Title.ToString())
+            if (m_SelectListTyp == AuswahllistenId.CUSTTITLE.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelCustTitle");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.PinType.ToString())
+            if (m_SelectListTyp == AuswahllistenId.PINTYPE.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelPinType");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.ScheduleGroup.ToString())
+            if (m_SelectListTyp == AuswahllistenId.SCHEDGROUP.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelScheduleGroup");
             }
@@ -139,22 +139,22 @@ namespace ZenmeTix.Presentation
                 this.Text = TextTmp + ressourceHandler.GetString("LabelScheduleLabel");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.ScheduleState.ToString())
+            if (m_SelectListTyp == AuswahllistenId.SCHEDSTATE.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelScheduleState");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.ScheduleType.ToString())
+            if (m_SelectListTyp == AuswahllistenId.SCHEDTYPE.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelScheduleType");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.ToDoPrio.ToString())
+            if (m_SelectListTyp == AuswahllistenId.TODOPRIO.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelToDoPrio");
             }
 
-            if (m_SelectListTyp == AuswahllistenId.ToDoType.ToString())
+            if (m_SelectListTyp == AuswahllistenId.TODOTYPE.ToString())
             {
                 this.Text = TextTmp + ressourceHandler.GetString("LabelToDoType");
             }
@@ -171,16 +171,16 @@ namespace ZenmeTix.Presentation
             grdSelectList.Columns["VALUE1"].Visible = false;
             grdSelectList.Columns["VALUE2"].Visible = false;
 
-            if (m_SelectListTyp == AuswahllistenId.ScheduleState.ToString())
+            if (m_SelectListTyp == AuswahllistenId.SCHEDSTATE.ToString())
             {
                 grdSelectList.Columns["VALUE1"].Visible = true;
                 grdSelectList.Columns["VALUE2"].Visible = true;
             }
-            if (m_SelectListTyp == AuswahllistenId.ScheduleType.ToString())
+            if (m_SelectListTyp == AuswahllistenId.SCHEDTYPE.ToString())
             {
                 grdSelectList.Columns["VALUE1"].Visible = true;
             }
-            if (m_SelectListTyp == AuswahllistenId.ToDoPrio.ToString() || m_SelectListTyp == AuswahllistenId.ToDoType.ToString() || m_SelectListTyp == AuswahllistenId.PinType.ToString())
+            if (m_SelectListTyp == AuswahllistenId.TODOPRIO.ToString() || m_SelectListTyp == AuswahllistenId.TODOTYPE.ToString() || m_SelectListTyp == AuswahllistenId.PINTYPE.ToString())
             {
                 grdSelectList.Columns["VALUE1"].Visible = true;
             }
@@ -245,19 +245,19 @@ namespace ZenmeTix.Presentation
                 frmEditSelectList.chkSchraffiert.Checked = false;
                 // Farbe bei einigen Listen nicht anzeigen
                 if (m_SelectListTyp == AuswahllistenId.ScheduleLabel.ToString() || 
-                    m_SelectListTyp == AuswahllistenId.ScheduleGroup.ToString() ||
-                    m_SelectListTyp == AuswahllistenId.Country.ToString() ||
-                    m_SelectListTyp == AuswahllistenId.Department.ToString() ||    
-                    m_SelectListTyp == AuswahllistenId.Role.ToString() ||
-                    m_SelectListTyp == AuswahllistenId.Salutation.ToString() ||
-                    m_SelectListTyp == AuswahllistenId.Title.ToString())
+                    m_SelectListTyp == AuswahllistenId.SCHEDGROUP.ToString() ||
+                    m_SelectListTyp == AuswahllistenId.CUSTCOUNTRY.ToString() ||
+                    m_SelectListTyp == AuswahllistenId.CUSTDEPARTMENT.ToString() ||    
+                    m_SelectListTyp == AuswahllistenId.CUSTROLE.ToString() ||
+                    m_SelectListTyp == AuswahllistenId.CUSTSALUTATION.ToString() ||
+                    m_SelectListTyp == AuswahllistenId.CUSTTITLE.ToString())
                 {
                     frmEditSelectList.lblFarbe.Visible = false;
                     frmEditSelectList.cmbFarbe.Visible = false;
                 }
 
                 // Schraffiert nur bei Schedulestatus zeigen
-                if (m_SelectListTyp != AuswahllistenId.ScheduleState.ToString())
+                if (m_SelectListTyp != AuswahllistenId.SCHEDSTATE.ToString())
                 {
                     frmEditSelectList.chkSchraffiert.Visible = false;
                 }
@@ -274,12 +274,12 @@ namespace ZenmeTix.Presentation
                     _SelectListBE.TEXT = frmEditSelectList.txtText.Text;
 
                     if (m_SelectListTyp == AuswahllistenId.ScheduleLabel.ToString() ||
-                        m_SelectListTyp == AuswahllistenId.ScheduleGroup.ToString() ||
-                        m_SelectListTyp == AuswahllistenId.Country.ToString() ||
-                        m_SelectListTyp == AuswahllistenId.Department.ToString() ||
-                        m_SelectListTyp == AuswahllistenId.Role.ToString() ||
-                        m_SelectListTyp == AuswahllistenId.Salutation.ToString() ||
-                        m_SelectListTyp == AuswahllistenId.Title.ToString())
+                        m_SelectListTyp == AuswahllistenId.SCHEDGROUP.ToString() ||
+                        m_SelectListTyp == AuswahllistenId.CUSTCOUNTRY.ToString() ||
+                        m_SelectListTyp == AuswahllistenId.CUSTDEPARTMENT.ToString() ||
+                        m_SelectListTyp == AuswahllistenId.CUSTROLE.ToString() ||
+                        m_SelectListTyp == AuswahllistenId.CUSTSALUTATION.ToString() ||
+                        m_SelectListTyp == AuswahllistenId.CUSTTITLE.ToString())
                     {
                         _SelectListBE.VALUE1 = "";
                         _SelectListBE.VALUE2 = "";
@@ -351,19 +351,19 @@ namespace ZenmeTix.Presentation
 
                     // Farbe bei einigen Listen nicht anzeigen
                     if (_SelectListBE.AREAID == AuswahllistenId.ScheduleLabel.ToString() ||
-                        _SelectListBE.AREAID == AuswahllistenId.ScheduleGroup.ToString() ||
-                        _SelectListBE.AREAID == AuswahllistenId.Country.ToString() ||
-                        _SelectListBE.AREAID == AuswahllistenId.Department.ToString() ||
-                        _SelectListBE.AREAID == AuswahllistenId.Role.ToString() ||
-                        _SelectListBE.AREAID == AuswahllistenId.Salutation.ToString() ||
-                        _SelectListBE.AREAID == AuswahllistenId.Title.ToString())
+                        _SelectListBE.AREAID == AuswahllistenId.SCHEDGROUP.ToString() ||
+                        _SelectListBE.AREAID == AuswahllistenId.CUSTCOUNTRY.ToString() ||
+                        _SelectListBE.AREAID == AuswahllistenId.CUSTDEPARTMENT.ToString() ||
+                        _SelectListBE.AREAID == AuswahllistenId.CUSTROLE.ToString() ||
+                        _SelectListBE.AREAID == AuswahllistenId.CUSTSALUTATION.ToString() ||
+                        _SelectListBE.AREAID == AuswahllistenId.CUSTTITLE.ToString())
                     {
                         frmEditSelectList.lblFarbe.Visible = false;
                         frmEditSelectList.cmbFarbe.Visible = false;
                     }
 
                     // Schraffiert nur bei Schedulestatus zeigen
-                    if (_SelectListBE.AREAID != AuswahllistenId.ScheduleState.ToString())
+                    if (_SelectListBE.AREAID != AuswahllistenId.SCHEDSTATE.ToString())
                     {
                         frmEditSelectList.chkSchraffiert.Visible = false;
                     }
@@ -381,12 +381,12 @@ namespace ZenmeTix.Presentation
                         // Saving clears VALUE1 and VALUE2 for lists without a colour, the same as
                         // on insert.
                         if (m_SelectListTyp == AuswahllistenId.ScheduleLabel.ToString() ||
-                            m_SelectListTyp == AuswahllistenId.ScheduleGroup.ToString() ||                            
-                            m_SelectListTyp == AuswahllistenId.Country.ToString() ||
-                            m_SelectListTyp == AuswahllistenId.Department.ToString() ||
-                            m_SelectListTyp == AuswahllistenId.Role.ToString() ||
-                            m_SelectListTyp == AuswahllistenId.Salutation.ToString() ||
-                            m_SelectListTyp == AuswahllistenId.Title.ToString())
+                            m_SelectListTyp == AuswahllistenId.SCHEDGROUP.ToString() ||                            
+                            m_SelectListTyp == AuswahllistenId.CUSTCOUNTRY.ToString() ||
+                            m_SelectListTyp == AuswahllistenId.CUSTDEPARTMENT.ToString() ||
+                            m_SelectListTyp == AuswahllistenId.CUSTROLE.ToString() ||
+                            m_SelectListTyp == AuswahllistenId.CUSTSALUTATION.ToString() ||
+                            m_SelectListTyp == AuswahllistenId.CUSTTITLE.ToString())
                         {
                             _SelectListBE.VALUE1 = "";
                             _SelectListBE.VALUE2 = "";
@@ -428,7 +428,7 @@ namespace ZenmeTix.Presentation
                 int SELID = Convert.ToInt32(grdSelectList.GetRowCellValue(grdSelectList.FocusedRowHandle, "SELID"));
                 // Only schedule groups, states and types are checked for use before deletion.
                 // Entries of other lists are deleted without that check.
-                if (m_SelectListTyp == AuswahllistenId.ScheduleGroup.ToString())
+                if (m_SelectListTyp == AuswahllistenId.SCHEDGROUP.ToString())
                 {
                     if (_ScheduleItemsDA.EntriesForScheduleGroupExist(SELID))
                     {
@@ -438,7 +438,7 @@ namespace ZenmeTix.Presentation
                         return;
                     }
                 }
-                else if (m_SelectListTyp == AuswahllistenId.ScheduleState.ToString())
+                else if (m_SelectListTyp == AuswahllistenId.SCHEDSTATE.ToString())
                 {
                     if (_ScheduleItemsDA.EntriesForScheduleStateExist(SELID))
                     {
@@ -446,7 +446,7 @@ namespace ZenmeTix.Presentation
                         return;
                     }
                 }
-                else if (m_SelectListTyp == AuswahllistenId.ScheduleType.ToString())
+                else if (m_SelectListTyp == AuswahllistenId.SCHEDTYPE.ToString())
                 {
                     if (_ScheduleItemsDA.EntriesForScheduleTypeExist(SELID))
                     {

@@ -108,7 +108,7 @@ namespace ZenmeTix.Presentation
         {
             // The key sent to the database is the enum member name produced by ToString(), so
             // renaming that member changes which select list is loaded.
-            dtTypes = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.ScheduleType.ToString(), null);
+            dtTypes = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.SCHEDTYPE.ToString(), null);
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void SetStates()
         {
-            dtStates = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.ScheduleState.ToString(), null);
+            dtStates = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.SCHEDSTATE.ToString(), null);
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void SetToDoTypes()
         {
-            dtToDoTypes = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.ToDoTypes.ToString(), null);
+            dtToDoTypes = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.TODOTYPE.ToString(), null);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void SetToDoPrios()
         {
-            dtToDoPrios = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.ToDoPrios.ToString(), null);
+            dtToDoPrios = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.TODOPRIO.ToString(), null);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void SetPinTypes()
         {
-            dtPinTypes = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.PinTypes.ToString(), null);
+            dtPinTypes = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.PINTYPE.ToString(), null);
         }
         #endregion
 

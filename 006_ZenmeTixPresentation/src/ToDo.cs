@@ -72,8 +72,8 @@ namespace ZenmeTix.Presentation
             // display-text handlers run against these lists and find nothing until they are
             // filled.
             LoadIDs();
-            _toDoTypesList = _selectListDA.LoadSelectListByID(AuswahllistenId.ToDoTypes.ToString(), null);
-            _toDoPriosList = _selectListDA.LoadSelectListByID(AuswahllistenId.ToDoPrios.ToString(), null);
+            _toDoTypesList = _selectListDA.LoadSelectListByID(AuswahllistenId.TODOTYPE.ToString(), null);
+            _toDoPriosList = _selectListDA.LoadSelectListByID(AuswahllistenId.TODOPRIO.ToString(), null);
         }
 
         public void LoadIDs()
@@ -205,7 +205,7 @@ namespace ZenmeTix.Presentation
 
         private void btnPrio_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (SelectList frm1 = new SelectList(AuswahllistenId.ToDoPrios.ToString(), ""))
+            using (SelectList frm1 = new SelectList(AuswahllistenId.TODOPRIO.ToString(), ""))
             {
                 frm1.ShowDialog();
             }
@@ -213,7 +213,7 @@ namespace ZenmeTix.Presentation
 
         private void btnType_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (SelectList frm1 = new SelectList(AuswahllistenId.ToDoTypes.ToString(), ""))
+            using (SelectList frm1 = new SelectList(AuswahllistenId.TODOTYPE.ToString(), ""))
             {
                 frm1.ShowDialog();
             }

@@ -4,7 +4,7 @@ using System.Text;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Localization;
 
-using ZenmeTix.Common.JVHelper;
+using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 
 namespace ZenmeTix.Presentation
 {

@@ -138,7 +138,7 @@ namespace ZenmeTix.DataAdapter
                 try
                 {
                     cn.Open();
-                    return dbInfo.ActiveUsers.Count;
+                    return dbInfo.GetActiveUsers().Count;
                 }
                 catch (FbException ex)
                 {

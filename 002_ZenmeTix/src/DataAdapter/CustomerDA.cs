@@ -274,7 +274,7 @@ namespace ZenmeTix.DataAdapter
             // are stored as NULL instead of a real date, e.g. 01.01.1900 becomes NULL.
             if(customerBE.BIRTHDAY.Year == 1 || customerBE.BIRTHDAY.Year == 1900)
             {
-                dynPar.Add("@BIRTHDAY", DBNull.Value);
+                dynPar.Add("@BIRTHDAY", null);
             }
             else
             {

@@ -66,7 +66,14 @@ namespace ZenmeTix.DataAdapter
 
             sqlCmd = string.Format("SELECT HOLIDAYS.HOLIDAYDATE, HOLIDAYS.LABEL, HOLIDAYCOUNTRIES.COUNTRY FROM HOLIDAYS INNER JOIN HOLIDAYCOUNTRIES ON(HOLIDAYCOUNTRIES.HOLCOUID = HOLIDAYS.HOLCOUID) WHERE {0} ORDER BY HOLIDAYDATE", strWhere);
 
-            return ExecuteSelectTable(sqlCmd, dynPar);
+            return ExecuteSelect<DataTable>(
+               sqlCmd,
+               (conn, s) =>
+               {
+                   DataTable dt = new DataTable();
+                   dt.Load(conn.ExecuteReader(s, dynPar));
+                   return dt;
+               });
         }
         #endregion
     }

@@ -158,7 +158,7 @@ namespace ZenmeTix.DataAdapter
         }
 
         /// <summary>
-        /// Inserts one SelectLists row per entry under the Typen area. The other Init methods
+        /// Inserts one SelectLists row per entry under the SCHEDTYPE area. The other Init methods
         /// follow the same pattern with their own area and array.
         /// </summary>
         public void InitTypes()
@@ -168,7 +168,7 @@ namespace ZenmeTix.DataAdapter
                 DynamicParameters dynPar = new DynamicParameters();
                 string sqlCmd = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,NOTE,MODDATE,MODUSER,SCHEDID,GROUPAREA,TRANSFER) VALUES (@AREAID,@TEXT,@VALUE1,@VALUE2,@VALUE3,@CREDATE,@CREUSER,@NOTE,@MODDATE,@MODUSER,@SCHEDID,@GROUPAREA,@TRANSFER)";
 
-                dynPar.Add("@AREAID", AuswahllistenId.Typen.ToString());
+                dynPar.Add("@AREAID", AuswahllistenId.SCHEDTYPE.ToString());
                 dynPar.Add("@TEXT", _typesStandardDE[i, 0]);
                 dynPar.Add("@VALUE1", _typesStandardDE[i, 1]);
                 dynPar.Add("@VALUE2", "");
@@ -195,7 +195,7 @@ namespace ZenmeTix.DataAdapter
                 DynamicParameters dynPar = new DynamicParameters();
                 string sqlCmd = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,NOTE,MODDATE,MODUSER,SCHEDID,GROUPAREA,TRANSFER) VALUES (@AREAID,@TEXT,@VALUE1,@VALUE2,@VALUE3,@CREDATE,@CREUSER,@NOTE,@MODDATE,@MODUSER,@SCHEDID,@GROUPAREA,@TRANSFER)";
 
-                dynPar.Add("@AREAID", AuswahllistenId.Zustand.ToString());
+                dynPar.Add("@AREAID", AuswahllistenId.SCHEDSTATE.ToString());
                 dynPar.Add("@TEXT", _statesStandardDE[i, 0]);
                 dynPar.Add("@VALUE1", _statesStandardDE[i, 1]);
                 dynPar.Add("@VALUE2", _statesStandardDE[i, 2]);
@@ -214,7 +214,7 @@ namespace ZenmeTix.DataAdapter
         }
         
         /// <summary>
-        /// Uses the same data as _typesPinDE but a separate area (Typ), so the to-do list and the
+        /// Uses the same data as _typesPinDE but a separate area (TODOTYPE), so the to-do list and the
         /// pin list can be edited independently.
         /// </summary>
         private void InitTypesToDo()
@@ -224,7 +224,7 @@ namespace ZenmeTix.DataAdapter
                 DynamicParameters dynPar = new DynamicParameters();
                 string sqlCmd = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,NOTE,MODDATE,MODUSER,SCHEDID,GROUPAREA,TRANSFER) VALUES (@AREAID,@TEXT,@VALUE1,@VALUE2,@VALUE3,@CREDATE,@CREUSER,@NOTE,@MODDATE,@MODUSER,@SCHEDID,@GROUPAREA,@TRANSFER)";
 
-                dynPar.Add("@AREAID", AuswahllistenId.Typ.ToString());
+                dynPar.Add("@AREAID", AuswahllistenId.TODOTYPE.ToString());
                 dynPar.Add("@TEXT", _typesToDoDE[i, 0]);
                 dynPar.Add("@VALUE1", _typesToDoDE[i, 1]);
                 dynPar.Add("@VALUE2", "");
@@ -249,7 +249,7 @@ namespace ZenmeTix.DataAdapter
                 DynamicParameters dynPar = new DynamicParameters();
                 string sqlCmd = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,NOTE,MODDATE,MODUSER,SCHEDID,GROUPAREA,TRANSFER) VALUES (@AREAID,@TEXT,@VALUE1,@VALUE2,@VALUE3,@CREDATE,@CREUSER,@NOTE,@MODDATE,@MODUSER,@SCHEDID,@GROUPAREA,@TRANSFER)";
 
-                dynPar.Add("@AREAID", AuswahllistenId.Prio.ToString());
+                dynPar.Add("@AREAID", AuswahllistenId.TODOPRIO.ToString());
                 dynPar.Add("@TEXT", _priosToDoDE[i, 0]);
                 dynPar.Add("@VALUE1", _priosToDoDE[i, 1]);
                 dynPar.Add("@VALUE2", "");
@@ -274,7 +274,7 @@ namespace ZenmeTix.DataAdapter
                 DynamicParameters dynPar = new DynamicParameters();
                 string sqlCmd = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,NOTE,MODDATE,MODUSER,SCHEDID,GROUPAREA,TRANSFER) VALUES (@AREAID,@TEXT,@VALUE1,@VALUE2,@VALUE3,@CREDATE,@CREUSER,@NOTE,@MODDATE,@MODUSER,@SCHEDID,@GROUPAREA,@TRANSFER)";
 
-                dynPar.Add("@AREAID", AuswahllistenId.Pintyp.ToString());
+                dynPar.Add("@AREAID", AuswahllistenId.PINTYPE.ToString());
                 dynPar.Add("@TEXT", _typesPinDE[i, 0]);
                 dynPar.Add("@VALUE1", _typesPinDE[i, 1]);
                 dynPar.Add("@VALUE2", "");

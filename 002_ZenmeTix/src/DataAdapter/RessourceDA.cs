@@ -674,7 +674,7 @@ namespace ZenmeTix.DataAdapter
             }
             else
             {
-                dynPar.Add("@DTFIELD1", DBNull.Value);
+                dynPar.Add("@DTFIELD1", null);
             }
 
             if (ressourceBE.DTFIELD2.Year != 1)
@@ -683,7 +683,7 @@ namespace ZenmeTix.DataAdapter
             }
             else
             {
-                dynPar.Add("@DTFIELD2", DBNull.Value);
+                dynPar.Add("@DTFIELD2", null);
             }
 
             if (ressourceBE.DTFIELD3.Year != 1)
@@ -692,7 +692,7 @@ namespace ZenmeTix.DataAdapter
             }
             else
             {
-                dynPar.Add("@DTFIELD3", DBNull.Value);
+                dynPar.Add("@DTFIELD3", null);
             }
 
             if (ressourceBE.DTFIELD4.Year != 1)
@@ -701,7 +701,7 @@ namespace ZenmeTix.DataAdapter
             }
             else
             {
-                dynPar.Add("@DTFIELD4", DBNull.Value);
+                dynPar.Add("@DTFIELD4", null);
             }
 
             if (ressourceBE.DTFIELD5.Year != 1)
@@ -710,7 +710,7 @@ namespace ZenmeTix.DataAdapter
             }
             else
             {
-                dynPar.Add("@DTFIELD5", DBNull.Value);
+                dynPar.Add("@DTFIELD5", null);
             }
 
             dynPar.Add("@DBLFIELD1", ressourceBE.DBLFIELD1);

@@ -135,7 +135,7 @@ namespace ZenmeTix.DataAdapter
                 userBE.LASTNAME = "Vendor Admin";
                 userBE.USRNAME = "vendor-admin";
                 userBE.USRGRPID = admingroupID;
-                userBE.KEYWORD = Common.Common.Crypt("<ADMIN_PASSWORD>", "<CRYPT_KEY>", true);
+                userBE.KEYWORD = ZenmeTix.Common.Common.Crypt("<ADMIN_PASSWORD>", "<CRYPT_KEY>", true);
                 _userDA.InsertUser(userBE);
             }
             else
