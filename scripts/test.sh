@@ -4,4 +4,4 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 export MONO_IOMAP=all
-xvfb-run -a dotnet test ZenmeTix.sln
+timeout 2400 xvfb-run -a dotnet test ZenmeTix.sln
