@@ -7,8 +7,6 @@ namespace ZenmeTix.Presentation
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using ZenmeTix.Common;
-    using ZenmeTix.Logic;
-    using ZenmeTix.Resources;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 

@@ -552,7 +552,7 @@ namespace ZenmeTix.Presentation
                     lblArea.Text = AreaText;
                     Globals.LastForm = "Listenausgabe";
                     imgSymbol.Image = imgNavBarLarge.Images[17];
-                    fAuswertungen.InitReportingType(ReportingType.Statistik);
+                    fAuswertungen.InitReportingType(ReportingType.Statistics);
                     fAuswertungen.OpenDatasets();
                     rpgCurrentActive.Text = AreaText;
                     rpgCurrentActive.Visible = true;

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 
-using ZenmeTix.DomainModel;
 using ZenmeTix.BusinessEntities;
 using ZenmeTix.DataAdapter;
 using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;

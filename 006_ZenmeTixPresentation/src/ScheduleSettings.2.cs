@@ -1,7 +1,5 @@
 namespace ZenmeTix.Presentation
 {
-    using animatedGif;
-
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
@@ -19,7 +17,6 @@ namespace ZenmeTix.Presentation
     using System.Drawing;
     using System.Windows.Forms;
 
-    using global::ZenmeTix.BusinessLogicCommon;
     using global::ZenmeTix.Presentation;
 
     public partial class ScheduleSettings : DevExpress.XtraEditors.XtraForm

@@ -13,9 +13,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using myPlanCo;
-using myPlanBE;
-using myPlanCh;
 
 namespace ZenmeTix.Presentation
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ZenmeTix.BusinessControl.Schedule;
 using ZenmeTix.BusinessEntities;
 using DevExpress.XtraScheduler;
-using ZenmeTix.BusinessControl.Resource;
 using ZenmeTix.Common;
 
 namespace ZenmeTix.Presentation

@@ -5,8 +5,6 @@ using System.Drawing;
 
 using ZenmeTix.DataAdapter;
 using ZenmeTix.BusinessEntities;
-using ZenmeTix.Handler;
-using ZenmeTix.Component;
 using ZenmeTix.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using ZenmeTix.Controller;
 using DevExpress.XtraScheduler;
-using ZenmeTix.DataAccess;
 using System.Collections.Generic;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraBars.Alerter;
@@ -213,7 +210,6 @@ namespace ZenmeTix.Presentation
             imgArea.Image = nbgAllgemein.SmallImage;
         }
 
-        private System.ComponentModel.IContainer components;
         private PanelControl panelControl2;
         private SimpleButton btnHelp;
         private SimpleButton btnOk;

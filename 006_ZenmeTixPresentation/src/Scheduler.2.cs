@@ -9,7 +9,6 @@ using ZenmeTix.BusinessEntities;
 using ZenmeTix.DataAdapter;
 using DevExpress.XtraScheduler;
 using System.Drawing;
-using ZenmeTix.PresentationCommon;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
@@ -18,7 +17,6 @@ namespace ZenmeTix.Presentation
 {
     public partial class Scheduler : DevExpress.XtraEditors.XtraForm
     {
-        private bool _dragOn = false;
         //---------------------------------------------------------------------------------------------
         private string GetFilterString()
         {

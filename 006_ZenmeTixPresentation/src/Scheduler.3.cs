@@ -7,13 +7,9 @@ using DevExpress.XtraEditors;
 using ZenmeTix.BusinessEntities;
 using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 using ZenmeTix.Common;
-using ZenmeTix.Common.StringHelperClass.StringHash;
-using ZenmeTix.DataControl;
-using ZenmeTix.AxCalendar;
 using DevExpress.XtraBars;
 using System.Data.SqlClient;
 using System.Text;
-using ZenmeTix.CObjects;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.Utils;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ZenmeTix.Common;
 using ZenmeTix.BusinessEntities;
-using ZenmeTix.DataAccess;
 using ZenmeTix.Presentation;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;

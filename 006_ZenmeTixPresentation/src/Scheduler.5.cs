@@ -9,7 +9,6 @@ using DevExpress.XtraScheduler.Printing;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using ZenmeTix.BusinessEntities;
-using ZenmeTix.BusinessEngine;
 using ResourceHandler = ZenmeTix.Common.TalsaLia.ResourceHandler;
 
 namespace ZenmeTix.Presentation

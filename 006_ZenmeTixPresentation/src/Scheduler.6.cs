@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.UI;
-using ZenmeTix.Cod;
 using ZenmeTix.BusinessEntities;
 
 namespace ZenmeTix.Presentation

@@ -22,12 +22,7 @@ using DevExpress.XtraScheduler.UI;
 using ZenmeTix.BusinessEntities;
 using ZenmeTix.Common;
 using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
-using ZenmeTix.Common.Report;
 using ZenmeTix.DataAdapter;
-using myPlanCh.Properties;
-using myPlanCh.Rpt.Scheduler;
-using myPlanCh.Tools;
-using myPlanCh.RibboBarTheme;
 
 namespace ZenmeTix.Presentation
 {

@@ -84,7 +84,7 @@ namespace ZenmeTix.Presentation
                         ) == System.Windows.Forms.DialogResult.OK
                     )
                 {
-                    Status.ShowStatusScreen();
+                    DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(WaitForm1));
                     // Lets the status screen paint before the delete and the inserts block the UI
                     // thread.
                     Application.DoEvents();
@@ -109,7 +109,7 @@ namespace ZenmeTix.Presentation
                         _eventsAndVacationsDA.InsertEventsAndVacations(eveVac);
                     }
 
-                    Status.CloseForm();
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
                     JVHelper.ShowMessageDialog(
                         JVHelper.ResourceHandler.GetMessage("msg1087"),

@@ -7,14 +7,12 @@ using System.Windows.Forms;
 using ZenmeTix.BusinessEntities;
 using ZenmeTix.DataAdapter;
 
-using myPlanCh;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Utils;
-using ZenmeTix.CustomObjects;
 
 
 
