@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Windows.Forms;
 
-using ZenmeTix.Server.myPlanBack;
 using ZenmeTix.BusinessEntities;
 
 namespace ZenmeTix.ConvertOldData

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using ZenmeTix.Server.myPlanBack;
 using ZenmeTix.BusinessEntities;
 
 

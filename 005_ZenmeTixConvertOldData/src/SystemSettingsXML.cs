@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Windows.Forms;
 
-using ZenmeTix.Server.myPlanBack;
 using ZenmeTix.BusinessEntities;
 
 namespace ZenmeTix.ConvertOldData

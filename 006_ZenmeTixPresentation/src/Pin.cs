@@ -515,6 +515,20 @@ namespace ZenmeTix.Presentation
     }
 
     /// <summary>
+    /// Druckvorschau der Liste der Pins (wie btnPrint_ItemClick).
+    /// </summary>
+    private void btnPrintPreview_ItemClick(object sender, ItemClickEventArgs e)
+    {
+      PrintableComponentLink link = new PrintableComponentLink(new PrintingSystem());
+      link.Component = grdPin;
+      link.CreateReportFooterArea += new CreateAreaEventHandler(link_CreateReportFooterArea);
+      link.CreateReportHeaderArea += new CreateAreaEventHandler(link_CreateReportHeaderArea);
+      link.Landscape = false;
+      link.PaperKind = PaperKind.A4;
+      link.ShowPreview();
+    }
+
+    /// <summary>
     /// 
     /// </summary>
     /// <param name="sender"></param>

@@ -411,5 +411,108 @@ namespace ZenmeTix.Presentation
                 }
             }
         }
+
+        /// <summary>
+        /// F2 neu, F3 bearbeiten, F4 löschen (wie Pin_KeyUp, ToDo_KeyUp); nur mit Bearbeitungsrecht.
+        /// </summary>
+        public void Scheduler_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (_activeUserBE.UserGroupBE.USERGROUPSETTINGS.SchedulePage.AllowEditScheduleItem != 1)
+                return;
+            if (e.KeyCode == Keys.F2)
+                btnPlanungNeu_ItemClick(sender, null);
+            else if (e.KeyCode == Keys.F3)
+                btnPlanungBearbeiten_ItemClick(sender, null);
+            else if (e.KeyCode == Keys.F4)
+                btnPlanungLoeschen_ItemClick(sender, null);
+        }
+
+        /// <summary>
+        /// Zeigt Kunden- und Ressourceninfo des gewählten Termins (wie grdScheduleView_FocusedRowChanged).
+        /// </summary>
+        private void scScheduler_SelectionChanged(object sender, EventArgs e)
+        {
+            if (scScheduler.SelectedAppointments.Count > 0)
+            {
+                Appointment apt = scScheduler.SelectedAppointments[0];
+                _scheduleCustResHelper.GetCustResInfos(_resSettingsBE, Convert.ToString(apt.CustomFields["CUSTID"]), Convert.ToString(apt.ResourceId));
+            }
+        }
+
+        /// <summary>
+        /// Ein verschobener Termin übernimmt die Ressource der Zielzelle; außerhalb der Arbeitszeit
+        /// oder an Feiertagen wird er nicht verschoben (dieselbe Prüfung wie in SaveScheduleItem).
+        /// </summary>
+        private void scScheduler_AppointmentDrop(object sender, AppointmentDragEventArgs e)
+        {
+            try
+            {
+                RessourceBE ressourceBE = _ressourceList.FirstOrDefault(p => p.RESSCHEDID == Convert.ToInt32(e.EditedAppointment.ResourceId));
+                if (ressourceBE != null)
+                {
+                    e.EditedAppointment.CustomFields["RESORIGID"] = ressourceBE.RESID;
+                    e.EditedAppointment.CustomFields["RESNAME"] = ressourceBE.TXTFIELD1;
+                }
+                e.Allow = _workingTimeHelper.IsValidWorkingTime(e.EditedAppointment.Start, e.EditedAppointment.End,
+                    Convert.ToString(e.EditedAppointment.CustomFields["RESORIGID"]), _scheduleBE, _holidaysList);
+            }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Terminkonflikte sind erlaubt, wenn die Planungseinstellung es zulässt.
+        /// </summary>
+        private void scScheduler_AllowAppointmentConflicts(object sender, AppointmentConflictEventArgs e)
+        {
+            if (_scheduleBE.SETTINGSBE.ActiveScheduleGlobal.AllowEditScheduleItemOnItemConflict)
+                e.Conflicts.Clear();
+        }
+
+        /// <summary>
+        /// Feiertage stehen mit Namen im Tageskopf.
+        /// </summary>
+        private void scScheduler_CustomDrawDayHeader(object sender, CustomDrawObjectEventArgs e)
+        {
+            DayHeader header = e.ObjectInfo as DayHeader;
+            if (header != null && _scheduleBE.SETTINGSBE.ActiveScheduleGlobal.UseHolidays)
+            {
+                string strHoliday = FindHoliday(header.Interval.Start.Date);
+                if (!String.IsNullOrEmpty(strHoliday))
+                    header.Caption = strHoliday;
+            }
+        }
+
+        private void scScheduler_VisibleResourcesChanged(object sender, VisibleResourcesChangedEventArgs e)
+        {
+            SetStatusBar();
+        }
+
+        /// <summary>
+        /// Schnellanlage: die aus lbcBeschriftungen gezogene Beschriftung wird ein neuer Termin in der
+        /// Zelle unter der Maus, mit Typ, Status, ganztägig und Dauer aus den Voreinstellungen.
+        /// </summary>
+        private void scScheduler_DragDrop(object sender, DragEventArgs e)
+        {
+            try
+            {
+                SchedulerHitInfo info = scScheduler.ActiveView.ViewInfo.CalcHitInfo(scScheduler.PointToClient(new Point(e.X, e.Y)), false);
+                if (!_dragOn || info.HitTest != SchedulerHitTest.Cell)
+                    return;
+
+                RessourceBE ressourceBE = _ressourceList.First(p => p.RESSCHEDID == Convert.ToInt32(info.ViewInfo.Resource.Id));
+                DateTime dtStart = chkWholeDay.Checked ? info.ViewInfo.Interval.Start.Date : info.ViewInfo.Interval.Start;
+                ScheduleItemBE scItemBE = new ScheduleItemBE() { CAPTION = (string)e.Data.GetData(typeof(string)), STARTDATE = dtStart,
+                    ENDDATE = chkWholeDay.Checked ? dtStart.AddDays(1) : dtStart.AddMinutes(Convert.ToDouble(spDuration.EditValue)),
+                    WHOLEDAY = chkWholeDay.Checked ? 1 : 0, SCHEDULETYPE = _typesList[cmbScheduleType.SelectedIndex].SELID,
+                    SCHEDULESTATE = _statusesList[cmbScheduleState.SelectedIndex].SELID, RESID = ressourceBE.RESSCHEDID,
+                    RESORIGID = ressourceBE.RESID, RESNAME = ressourceBE.TXTFIELD1, SCHEDID = _scheduleBE.SCHEDID, CUSTID = string.Empty,
+                    DESCRIPTION = string.Empty, SERIESINFO = string.Empty, SERIESID = string.Empty, MODDATE = DateTime.Today,
+                    MODUSER = _activeUserBE.UserBE.USRID };
+
+                Globals.ErfassStatus = 1;
+                SaveScheduleItem(scItemBE);
+            }
+            catch (Exception) { }
+        }
     }
 }

@@ -533,6 +533,22 @@ namespace ZenmeTix.Presentation
             _scheduleBE = _scheduleSettingsHelper.SavePrintStyles(_scheduleBE);
         }
 
+        void printableComponentLink1_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
+        {
+            e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
+            e.Graph.Font = new Font("Arial", 8, FontStyle.Regular);
+            RectangleF rec = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 20);
+            e.Graph.DrawString(_strReportFooter, Color.Black, rec, BorderSide.None);
+        }
+
+        void printableComponentLink1_CreateReportHeaderArea(object sender, CreateAreaEventArgs e)
+        {
+            e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
+            e.Graph.Font = new Font("Arial", 10, FontStyle.Bold);
+            RectangleF rec = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 20);
+            e.Graph.DrawString(string.Format("Planungsliste: {0}", _scheduleBE.NAME), Color.Black, rec, BorderSide.None);
+        }
+
         /// <summary>
         /// User settings are saved on every close, regardless of whether anything changed.
         /// </summary>
@@ -664,6 +680,31 @@ namespace ZenmeTix.Presentation
         {
             if (_activeUserBE.UserGroupBE.USERGROUPSETTINGS.SchedulePage.AllowEditScheduleItem == 1)
             {
+                _dragBox = Rectangle.Empty;
+                _dragOn = false;
+            }
+        }
+
+        /// <summary>
+        /// Merkt das Feld um den Mausklick; wird es mit gedrückter Taste verlassen, beginnt das Ziehen
+        /// der gewählten Beschriftung auf den Scheduler (scScheduler_DragDrop).
+        /// </summary>
+        private void lbcBeschriftungen_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (_activeUserBE.UserGroupBE.USERGROUPSETTINGS.SchedulePage.AllowEditScheduleItem == 1)
+            {
+                Size dragSize = SystemInformation.DragSize;
+                _dragBox = new Rectangle(new Point(e.X - dragSize.Width / 2, e.Y - dragSize.Height / 2), dragSize);
+            }
+        }
+
+        private void lbcBeschriftungen_MouseMove(object sender, MouseEventArgs e)
+        {
+            if ((e.Button & MouseButtons.Left) == MouseButtons.Left && _dragBox != Rectangle.Empty
+                && !_dragBox.Contains(e.X, e.Y) && lbcBeschriftungen.SelectedItem != null)
+            {
+                _dragOn = true;
+                lbcBeschriftungen.DoDragDrop(lbcBeschriftungen.SelectedItem.ToString(), DragDropEffects.Move);
                 _dragBox = Rectangle.Empty;
                 _dragOn = false;
             }

@@ -413,6 +413,18 @@ namespace ZenmeTix.Presentation
             }
         }
 
+        private void btnPrintPreview_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // Like btnPrint_ItemClick, but the link stays alive for the preview window.
+            PrintableComponentLink pcl = new PrintableComponentLink(new PrintingSystem());
+            pcl.Component = grdToDo;
+            pcl.CreateReportFooterArea += link_CreateReportFooterArea;
+            pcl.CreateReportHeaderArea += link_CreateReportHeaderArea;
+            pcl.Landscape = false;
+            pcl.PaperKind = PaperKind.A4;
+            pcl.ShowPreview();
+        }
+
         void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);

@@ -6,38 +6,38 @@ namespace ZenmeTix.Common
         /// The None members take the implicit value 0, which is also the default of an unset field.
         /// Inserting or reordering members shifts every later value.
         /// </summary>
-        mgNone,
-        mgUebersicht,
-        mgPlanung,
-        mgKunden,
-        mgTodoPin,
-        mgAuswertungen,
-        mgFormulare,
-        mgSystem,
-        mgRegistrierung
+        None,
+        Uebersicht,
+        Planung,
+        Kunden,
+        Organisation,
+        Auswertungen,
+        Formulare,
+        System,
+        Registrierung
     }
 
     public enum MenueItems
     {
-        miNone,
-        miStartseite,
-        miStatistikauswertungen,
-        miChartauswertungen,
-        miDruckauswertungen,
-        miKunden,
-        miTermine,
-        miToDo,
-        miPin,
-        miFormulare,
-        miDesigner,
-        miVorlagen,
-        miBenutzergruppen,
-        miBenutzer,
-        miEinstellungen,
-        miKennwort,
-        miUpdate,
-        miBestellen,
-        miLizenzschluessel
+        None,
+        Startseite,
+        Listenauswertungen,
+        Chartauswertungen,
+        Druckauswertungen,
+        Kunden,
+        Planung,
+        ToDo,
+        Pin,
+        Formulare,
+        Designer,
+        Vorlagen,
+        Benutzergruppen,
+        Benutzer,
+        Einstellungen,
+        Kennwort,
+        Update,
+        Bestellen,
+        Lizenzschluessel
     }
 
     public struct MessageType
