@@ -11,8 +11,9 @@ using System.Linq;
 namespace ZenmeTix.ConvertOldData
 {
     /// <summary>
-    /// Carries the old database over into the current tables. Every row written here gets TRANSFER
-    /// set to the mapped old version, which is always 1 or 2 and so above zero.
+    /// Carries the old database over into the current tables. Every row inserted here gets TRANSFER
+    /// set to the mapped old version, which is always 1 or 2 and so above zero; rows of the new
+    /// database that are reused (admin group, matching select-list entries) keep their own.
     /// RemoveOldConvertedData relies on that mark to find and delete earlier results, so a run can
     /// be repeated.
     /// </summary>
@@ -948,7 +949,6 @@ namespace ZenmeTix.ConvertOldData
                 {
                     try
                     {
-                        selectListBE.TRANSFER = _oldVersion;
                         SelectListBE tempSelectListBE = _selectListDA.LoadSingleSelectListByAreaAndText(selectListBE.AREAID, selectListBE.TEXT);
 
                         // An entry with the same area and text already exists in the new database.
@@ -1023,6 +1023,7 @@ namespace ZenmeTix.ConvertOldData
                         else
                         {
                             // No matching entry exists, so the entry is inserted with its old id.
+                            selectListBE.TRANSFER = _oldVersion;
                             _selectListDA.InsertConvertedSelectList(selectListBE);
                         }
                         _intConvertCounter++;
@@ -1113,7 +1114,6 @@ namespace ZenmeTix.ConvertOldData
                         _oldAdminUserGroupID = oldUserGroupBE.USRGRPID;
                         _newUserGroupAdmin.SETTINGS = tempUserGroupBE.SETTINGS;
                         _newUserGroupAdmin.USERGROUPSETTINGS = tempUserGroupBE.USERGROUPSETTINGS;
-                        _newUserGroupAdmin.TRANSFER = _oldVersion;
                         _newUserGroupAdmin.ISADMIN = "1";
                         _userGroupDA.UpdateUserGroup(_newUserGroupAdmin);
                     }

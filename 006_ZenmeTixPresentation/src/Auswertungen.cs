@@ -83,7 +83,8 @@ namespace ZenmeTix.Presentation
             this._scheduleList = new ScheduleDA().LoadAll();
             this.cmbPlanung.Items.Clear();
             this.cmbPlanung.Items.AddRange(this._scheduleList.ToArray());
-            this.cmbPlanung.SelectedIndex = this._scheduleList.FindIndex(p => p.SCHEDID == filter.LastScheduleID);
+            int index = this._scheduleList.FindIndex(p => p.SCHEDID == filter.LastScheduleID);
+            this.cmbPlanung.SelectedIndex = index < 0 && this._scheduleList.Count > 0 ? 0 : index;
 
             // Ohne gespeicherten Zeitraum gilt der laufende Monat.
             DateTime monthStart = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
@@ -233,7 +234,7 @@ namespace ZenmeTix.Presentation
         private void AddFilter(string text, Control control, int x, int width)
         {
             this.pnlFilter.Controls.Add(new LabelControl { Text = text, Location = new Point(x, 13), AutoSize = true });
-            control.SetBounds(x + 90, 10, width, 20);
+            control.SetBounds(x + 100, 10, width, 20);
             this.pnlFilter.Controls.Add(control);
         }
 
@@ -262,12 +263,12 @@ namespace ZenmeTix.Presentation
             this.dtBis = new DateTimePicker { Format = DateTimePickerFormat.Short };
             this.cmbAuswertungNach = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
             this.cmbAuswertungNach.Items.AddRange(new object[] { "Planungstyp", "Planungsstatus", "Ressource" });
-            this.btnAuswerten = new SimpleButton { Text = "Auswerten", Location = new Point(1000, 8), Size = new Size(90, 25) };
+            this.btnAuswerten = new SimpleButton { Text = "Auswerten", Location = new Point(1030, 8), Size = new Size(90, 25) };
             this.btnAuswerten.Click += this.btnAuswerten_Click;
             this.AddFilter("Planung", this.cmbPlanung, 8, 200);
-            this.AddFilter("Von", this.dtVon, 310, 100);
-            this.AddFilter("Bis", this.dtBis, 510, 100);
-            this.AddFilter("Auswertung nach", this.cmbAuswertungNach, 710, 180);
+            this.AddFilter("Von", this.dtVon, 320, 100);
+            this.AddFilter("Bis", this.dtBis, 530, 100);
+            this.AddFilter("Auswertung nach", this.cmbAuswertungNach, 740, 180);
             this.pnlFilter.Controls.Add(this.btnAuswerten);
 
             this.grdStatistik = new GridControl { Dock = DockStyle.Fill };
@@ -285,7 +286,7 @@ namespace ZenmeTix.Presentation
 
             this.Controls.Add(this.MainPanel);
             this.Controls.Add(this.rbcAuswertungen);
-            this.ClientSize = new Size(1100, 600);
+            this.ClientSize = new Size(1130, 600);
             this.Name = "Auswertungen";
             this.ShowInTaskbar = false;
             this.Text = "Auswertungen";

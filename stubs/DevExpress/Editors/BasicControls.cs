@@ -1,0 +1,84 @@
+// Stand-in for the DevExpress controls (not served by any registry here): plain WinForms, written from the project's callers.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum HighlightStyle { Default, Standard, Skinned }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public new BorderStyles BorderStyle { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public bool ShowCaption { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>A panel with a caption: a group box.</summary>
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public Locations CaptionLocation { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class LabelControl : Label
+    {
+        private LabelAutoSizeMode _autoSizeMode;
+
+        public LabelControl() { AutoSize = true; }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return _autoSizeMode; }
+            set { _autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+        }
+        public bool AllowHtmlString { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public bool LineVisible { get; set; }
+        public LabelLineStyle LineStyle { get; set; }
+    }
+
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum LabelLineStyle { Solid, Dash, Dot }
+
+    public class SimpleButton : Button
+    {
+        private static readonly ToolTip Tips = new ToolTip();
+        private string _toolTip;
+
+        public SimpleButton() { TextImageRelation = TextImageRelation.ImageBeforeText; }
+
+        public string ToolTip { get { return _toolTip; } set { _toolTip = value; Tips.SetToolTip(this, value); } }
+        public IStyleController StyleController { get; set; }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public ImageLocation ImageLocation { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public BorderStyles ButtonStyle { get; set; }
+    }
+
+    public class SplitterControl : Splitter
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+}
