@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Xunit;
+using ZenmeTix.BusinessEntities;
+using ZenmeTix.Common;
+using ZenmeTix.DataAdapter;
+using ZenmeTix.Presentation;
+
+namespace ZenmeTix.Tests
+{
+    /// <summary>
+    /// The planning dialogs as Scheduler, ScheduleSettings, MainForm, ToDo and Pin open them.
+    /// </summary>
+    [Collection("Database")]
+    public class PlanningTests
+    {
+        private readonly DbFixture _db;
+
+        public PlanningTests(DbFixture db)
+        {
+            _db = db;
+        }
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        /// <summary>
+        /// Shows the dialog, clicks "Speichern"; a message box it opens is closed by a timer.
+        /// </summary>
+        private static DialogResult Save(Form dialog)
+        {
+            using (dialog)
+            using (var timer = new Timer { Interval = 200 })
+            {
+                dialog.Show();
+                timer.Tick += (s, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) form.Close(); };
+                timer.Start();
+                dialog.Controls.OfType<SimpleButton>().First(b => b.Text == "Speichern" || b.Text == "Übernehmen").PerformClick();
+                return dialog.DialogResult;
+            }
+        }
+
+        /// <summary>
+        /// A schedule with one resource group holding one resource, as the first start makes it.
+        /// </summary>
+        private static ScheduleBE ScheduleWithRessource(out RessourceBE ressource)
+        {
+            string schedId = new ScheduleDA().InsertDefaultSchedule();
+            string grpId = new RessourceGroupDA().InsertDefaultGroup();
+            new SchedResGrpIdDA().InsertRessourceGroupForSchedule(schedId, grpId, 0);
+            new ResGrpRessourceIdDA().InsertRessourceForGroup(grpId, new RessourceDA().InsertDefaultRessource(), 0);
+            ressource = new SchedResGrpIdDA().LoadAllRessourcesForSchedule(schedId).Single();
+            return new ScheduleDA().LoadScheduleByID(schedId);
+        }
+
+        [Fact]
+        public void EditSchedule_New_StoresScheduleWithResSettings_AndMakesItTheLastOne()
+        {
+            Globals.ErfassStatus = 1;
+            var schedule = new ScheduleBE();
+            var dialog = new EditSchedule(schedule, _db.DefaultResSettings);
+            dialog.Controls.OfType<TextEdit>().First().Text = "Werkstatt Nord";
+
+            Assert.Equal(DialogResult.OK, Save(dialog));
+            Assert.Equal("Werkstatt Nord", new ScheduleDA().LoadScheduleByID(schedule.SCHEDID).NAME);
+            Assert.Equal(1, new ResSettingsDA().CountForScheduler(schedule.SCHEDID));
+            Assert.Equal(schedule.SCHEDID, ActiveUserBE.Create.UserSettingsBE.UsrGenerell.LastScheduleID);
+        }
+
+        [Fact]
+        public void EditScheduleItem_SavesInWorkingTime_RefusesOutsideAndOnHoliday()
+        {
+            ScheduleBE schedule = ScheduleWithRessource(out RessourceBE ressource);
+            // Working time of the schedule: Mondays 08:00-12:00 (as ScheduleSettings stores it).
+            var info = new WorkingInfoBE { RESID = string.Empty, RESGRPID = string.Empty, SCHEDID = schedule.SCHEDID, AREA = 1 };
+            info.WorkingTimesSettings.MondayFrom1 = new DateTime(2000, 1, 1, 8, 0, 0);
+            info.WorkingTimesSettings.MondayTo1 = new DateTime(2000, 1, 1, 12, 0, 0);
+            new WorkingInfoDA().InsertRessourceWorkingInfo(info);
+            schedule.SETTINGSBE.ActiveScheduleGlobal.AllowEditScheduleItemOnItemConflict = false;
+            schedule.SETTINGSBE.ActiveScheduleGlobal.AllowEditScheduleItemOnHoliday = false;
+
+            // The Scheduler form as MainForm makes it, its type and status lists set as InitScheduler does.
+            var scheduler = new Scheduler(ActiveUserBE.Create, new SystemDA().LoadGlobalSettings(), null, _db.DefaultResSettings);
+            new ScheduleSettingsHelper(scheduler).SetStatuses(schedule);
+            new ScheduleSettingsHelper(scheduler).SetTypes(schedule);
+            DateTime monday = new DateTime(2031, 3, 10);
+            Globals.ErfassStatus = 1;
+            DialogResult Edit(int hour, List<EventsAndVacationsBE> holidays)
+            {
+                var item = new ScheduleItemBE { CAPTION = "Ölwechsel", RESID = ressource.RESSCHEDID, STARTDATE = monday.AddHours(hour), ENDDATE = monday.AddHours(hour + 1) };
+                var dialog = new EditScheduleItem(item, scheduler.scScheduler, new RessourceGroupBE(), schedule, _db.DefaultResSettings, scheduler, holidays);
+                dialog.cmbPlanungstyp.SelectedIndex = schedule.SETTINGSBE.ActiveScheduleGlobal.LastScheduleItemType;
+                return Save(dialog);
+            }
+
+            Assert.Equal(DialogResult.OK, Edit(9, new List<EventsAndVacationsBE>()));
+            ScheduleItemBE saved = new ScheduleItemsDA().LoadAllWithDateRange(schedule.SCHEDID, monday, monday.AddDays(1)).Single();
+            Assert.Equal(monday.AddHours(9), saved.STARTDATE);
+            Assert.Equal(scheduler._typesList[0].SELID, saved.SCHEDULETYPE);
+
+            Assert.Equal(DialogResult.None, Edit(14, new List<EventsAndVacationsBE>()));
+            Assert.Equal(DialogResult.None, Edit(10, new List<EventsAndVacationsBE> { new EventsAndVacationsBE { DATEPERIOD = monday } }));
+            Assert.Single(new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID));
+        }
+
+        [Fact]
+        public void EditScheduleItemSeries_EveryOtherWeekMondayAndWednesday_FourItemsOfOneSeries()
+        {
+            ScheduleBE schedule = ScheduleWithRessource(out RessourceBE ressource);
+            Globals.ErfassStatus = 1;
+            var dialog = new EditScheduleItemSeries(null, null, new RessourceGroupBE(), schedule, _db.DefaultResSettings);
+            Field<TextEdit>(dialog, "txtBetreff").Text = "Wartung";
+            Field<CheckedListBox>(dialog, "chkLstRessourcen").SetItemChecked(0, true);
+            Field<ComboBox>(dialog, "cmbMuster").SelectedIndex = 1;
+            Field<NumericUpDown>(dialog, "spIntervall").Value = 2;
+            CheckBox[] days = Field<CheckBox[]>(dialog, "chkWochentage");
+            for (int i = 0; i < 7; i++) days[i].Checked = i == (int)DayOfWeek.Monday || i == (int)DayOfWeek.Wednesday;
+            Field<DateTimePicker>(dialog, "dtSerienBeginn").Value = new DateTime(2031, 3, 10);
+            Field<NumericUpDown>(dialog, "spAnzahl").Value = 4;
+
+            Assert.Equal(DialogResult.OK, Save(dialog));
+            var items = new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID).OrderBy(i => i.STARTDATE).ToList();
+            Assert.Equal(new[] { 10, 12, 24, 26 }, items.Select(i => i.STARTDATE.Day));
+            Assert.NotEmpty(Assert.Single(items.Select(i => i.SERIESID).Distinct()));
+            Assert.All(items, i => Assert.Equal(ressource.RESSCHEDID, i.RESID));
+        }
+
+        [Fact]
+        public void SelectRessourceGroup_TickedGroupIsLinkedToTheSchedule()
+        {
+            string schedId = new ScheduleDA().InsertDefaultSchedule();
+            string grpId = new RessourceGroupDA().InsertDefaultGroup();
+            var dialog = new SelectRessourceGroup(schedId);
+            var list = dialog.Controls.OfType<CheckedListBox>().Single();
+            list.SetItemChecked(list.Items.Cast<RessourceGroupBE>().ToList().FindIndex(g => g.RESGRPID == grpId), true);
+
+            Assert.Equal(DialogResult.OK, Save(dialog));
+            Assert.Equal(grpId, new SchedResGrpIdDA().LoadAllRessourceGroupsForSchedule(schedId).Single().RESGRPID);
+        }
+
+        [Fact]
+        public void EditToDo_AndEditPin_WriteTheEditedValuesIntoTheirBE()
+        {
+            Globals.ErfassStatus = 1;
+            var toDo = new EditToDo(new ToDoBE());
+            Field<TextEdit>(toDo, "txtBetreff").Text = "Angebot";
+            Field<ComboBox>(toDo, "cmbPrioritaet").SelectedIndex = 1;
+            Field<CheckBox>(toDo, "chkErledigt").Checked = true;
+            ToDoBE toDoBE = toDo.m_toDoBE;
+            Assert.Equal(DialogResult.OK, Save(toDo));
+            Assert.Equal("Angebot", toDoBE.CAPTION);
+            Assert.Equal(new SelectListDA().LoadSelectListByID(AuswahllistenId.TODOPRIO.ToString(), null)[1].SELID, toDoBE.PRIORITY);
+            Assert.Equal(1, toDoBE.FINISHED);
+
+            var pin = new EditPin(new PinBE());
+            Field<TextEdit>(pin, "txtBetreff").Text = "Zahnarzt";
+            Field<DateTimePicker>(pin, "dtFaellig").Value = new DateTime(2031, 5, 2, 15, 0, 0);
+            PinBE pinBE = pin.m_pinBE;
+            Assert.Equal(DialogResult.OK, Save(pin));
+            Assert.Equal("Zahnarzt", pinBE.CAPTION);
+            Assert.Equal(new DateTime(2031, 5, 2), pinBE.DUE);
+        }
+    }
+}
