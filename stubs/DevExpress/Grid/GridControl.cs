@@ -43,6 +43,9 @@ namespace DevExpress.XtraGrid
             Grid.MouseLeave += (s, e) => OnMouseLeave(e);
         }
 
+        /// <summary>Room for rows before the first layout: Mono's grid fails to scroll to a row while it shows none.</summary>
+        protected override Size DefaultSize { get { return new Size(400, 200); } }
+
         public object DataSource
         {
             get { return _dataSource; }
