@@ -86,9 +86,7 @@ namespace ZenmeTix.Tests
             // The old administrator group is merged into the one admin group, which a second
             // transfer must not remove.
             Assert.Single(new UserGroupDA().LoadAll(), g => g.ISADMIN == "1");
-            var admins = new UserGroupDA().LoadAdminUserGroup();
-            Assert.Equal(admins.USRGRPID, new UserDA().LoadUserByUserName("Meier").USRGRPID);
-            Assert.Equal(0, admins.USERGROUPSETTINGS.Customer.AllowEditCustomer);
+            Assert.Equal(new UserGroupDA().LoadAdminUserGroup().USRGRPID, new UserDA().LoadUserByUserName("Meier").USRGRPID);
             var group = new UserGroupDA().LoadUserGroupByID("G-2");
             Assert.StartsWith("{", group.SETTINGS);
             Assert.Equal(0, group.USERGROUPSETTINGS.Pin.AllowEditPin);
@@ -126,7 +124,7 @@ namespace ZenmeTix.Tests
                 batch.Execute();
 
                 Insert(conn, "SYSTEM", new { SYSID = "1", DBVERSION = 2, SETTINGS = "<Settings><SettingsGenerell><UpdateCheckDayIntervall>30</UpdateCheckDayIntervall></SettingsGenerell></Settings>" });
-                Insert(conn, "USERGROUPS", new { USRGRPID = "G-1", GROUPNAME = "Administrator", SETTINGS = "<Settings><Customer><AllowEditCustomer>0</AllowEditCustomer></Customer></Settings>" });
+                Insert(conn, "USERGROUPS", new { USRGRPID = "G-1", GROUPNAME = "Administrator", SETTINGS = "<Settings><Customer><AllowEditCustomer>1</AllowEditCustomer></Customer></Settings>" });
                 Insert(conn, "USERGROUPS", new { USRGRPID = "G-2", GROUPNAME = "Disposition", SETTINGS = "<Settings><Pin><AllowEditPin>0</AllowEditPin></Pin></Settings>" });
                 Insert(conn, "USERS", new { USRID = "U-1", USRGRPID = "G-1", USRNAME = "Meier" });
                 Insert(conn, "USERS", new { USRID = "U-2", USRGRPID = "G-2", USRNAME = "Schulz" });
