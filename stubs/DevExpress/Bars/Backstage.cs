@@ -24,7 +24,6 @@ namespace DevExpress.XtraBars.Ribbon
         public string Caption { get { return _caption; } set { _caption = value ?? ""; BarChanges.Notify(); } }
         public Image Glyph { get; set; }
         internal BackstageViewControl Owner { get; set; }
-        internal string DisplayText { get { return _caption.Length > 0 ? _caption : (Name ?? ""); } }
     }
 
     public class BackstageViewButtonItem : BackstageViewItemBase
@@ -142,7 +141,7 @@ namespace DevExpress.XtraBars.Ribbon
                 }
                 Button button = new Button
                 {
-                    Text = item.DisplayText, Image = item.Glyph, Width = 170, Height = 36, FlatStyle = FlatStyle.Flat,
+                    Text = item.Caption, Image = item.Glyph, Width = 170, Height = 36, FlatStyle = FlatStyle.Flat,
                     TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft, TextImageRelation = TextImageRelation.ImageBeforeText
                 };
                 button.FlatAppearance.BorderSize = 0;

@@ -72,7 +72,6 @@ namespace DevExpress.XtraBars
             ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
         }
 
-        internal string DisplayText { get { return _caption.Length > 0 ? _caption : (Name ?? ""); } }
 
         internal Image SmallImage
         {
@@ -284,7 +283,7 @@ namespace DevExpress.XtraBars
             {
                 BarItem item = link.Item;
                 if (item == null) continue;
-                state.Append('|').Append(System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(item)).Append(item.DisplayText).Append(item.Enabled).Append(item.Visibility).Append(link.BeginGroup)
+                state.Append('|').Append(System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(item)).Append(item.Caption).Append(item.Enabled).Append(item.Visibility).Append(link.BeginGroup)
                     .Append(item.SmallImage == null ? 0 : item.SmallImage.GetHashCode());
                 if (item is BarCheckItem) state.Append(((BarCheckItem)item).Checked);
                 if (item is BarButtonItem) state.Append(((BarButtonItem)item).Down);
@@ -327,7 +326,7 @@ namespace DevExpress.XtraBars
         private static ToolStripItem CreateItem(BarItemLink link, bool inMenu)
         {
             BarItem item = link.Item;
-            string text = item.DisplayText;
+            string text = item.Caption;
             Image image = item.SmallImage;
 
             BarEditItem editItem = item as BarEditItem;

@@ -33,7 +33,6 @@ namespace DevExpress.XtraNavBar
         public string Caption { get { return _caption; } set { _caption = value ?? ""; BarChanges.Notify(); } }
         public bool Visible { get { return _visible; } set { _visible = value; BarChanges.Notify(); } }
         public Image SmallImage { get; set; }
-        internal string DisplayText { get { return _caption.Length > 0 ? _caption : (Name ?? ""); } }
     }
 
     public class NavBarItem : NavElement
@@ -131,8 +130,8 @@ namespace DevExpress.XtraNavBar
             StringBuilder state = new StringBuilder(ClientSize.Width.ToString());
             foreach (NavBarGroup group in Groups)
             {
-                state.Append('|').Append(group.DisplayText).Append(group.Visible).Append(group.Expanded);
-                foreach (NavBarItemLink link in group.ItemLinks) state.Append('/').Append(link.Item == null ? 0 : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(link.Item)).Append(link.Item?.DisplayText).Append(link.Item?.Visible);
+                state.Append('|').Append(group.Caption).Append(group.Visible).Append(group.Expanded);
+                foreach (NavBarItemLink link in group.ItemLinks) state.Append('/').Append(link.Item == null ? 0 : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(link.Item)).Append(link.Item?.Caption).Append(link.Item?.Visible);
             }
             if (state.ToString() == _shown) return;
             _shown = state.ToString();
@@ -148,7 +147,7 @@ namespace DevExpress.XtraNavBar
                 NavBarGroup target = group;
                 Button header = new Button
                 {
-                    Text = group.DisplayText, Image = group.SmallImage, TextImageRelation = TextImageRelation.ImageBeforeText, TextAlign = ContentAlignment.MiddleLeft,
+                    Text = group.Caption, Image = group.SmallImage, TextImageRelation = TextImageRelation.ImageBeforeText, TextAlign = ContentAlignment.MiddleLeft,
                     ImageAlign = ContentAlignment.MiddleLeft, FlatStyle = FlatStyle.Flat, Font = new Font(Font, FontStyle.Bold), Bounds = new Rectangle(0, y, width, 28)
                 };
                 header.Click += (s, e) => target.Expanded = !target.Expanded;
@@ -168,7 +167,7 @@ namespace DevExpress.XtraNavBar
                 {
                     if (link.Item == null || !link.Item.Visible) continue;
                     NavBarItemLink clicked = link;
-                    LinkLabel label = new LinkLabel { Text = link.Item.DisplayText, Bounds = new Rectangle(20, y, width - 20, 24), TextAlign = ContentAlignment.MiddleLeft };
+                    LinkLabel label = new LinkLabel { Text = link.Item.Caption, Bounds = new Rectangle(20, y, width - 20, 24), TextAlign = ContentAlignment.MiddleLeft };
                     label.LinkClicked += (s, e) => clicked.Item.OnLinkClicked(clicked);
                     AddView(label);
                     y += label.Height;

@@ -158,7 +158,7 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (RibbonPage p in pages)
             {
                 RibbonPage target = p;
-                ToolStripButton tab = new ToolStripButton(p.Text.Length > 0 ? p.Text : p.Name) { Checked = p == page };
+                ToolStripButton tab = new ToolStripButton(p.Text) { Checked = p == page };
                 tab.Click += (s, e) => SelectedPage = target;
                 _tabs.Items.Add(tab);
             }
