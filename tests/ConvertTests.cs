@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Dapper;
+using DevExpress.XtraEditors;
 using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
 using Xunit;
@@ -10,14 +12,13 @@ using ZenmeTix.BusinessEntities;
 using ZenmeTix.Common;
 using ZenmeTix.ConvertOldData;
 using ZenmeTix.DataAdapter;
+using ZenmeTix.Presentation;
 
 namespace ZenmeTix.Tests
 {
     /// <summary>
     /// The data transfer from an old installation: a database of the old layout (OldDbSchema.sql) is
-    /// made here and carried into the fixture's database through ConvertDA, in the order the
-    /// ConvertData dialog (006) drives it. A test through ConvertData itself should follow once 006
-    /// builds.
+    /// made here and carried into the fixture's database by the ConvertData dialog.
     /// </summary>
     [Collection("Database")]
     public class ConvertTests
@@ -52,25 +53,16 @@ namespace ZenmeTix.Tests
         }
 
         /// <summary>
-        /// ConvertData's order: groups before users (the old administrator group is merged first),
-        /// customers, pins, to-dos and entries before the select lists that remap their ids.
+        /// "Übernahme starten" of the ConvertData dialog, as the program's "Datenübernahme" opens it.
         /// </summary>
         private static ConvertDA Transfer()
         {
-            var convertDA = new ConvertDA();
-            convertDA.ReadOldData();
-            convertDA.ConvertUserGroup();
-            convertDA.ConvertUser();
-            convertDA.ConvertRessourceGroup();
-            convertDA.ConvertRessource();
-            convertDA.ConvertSchedule();
-            convertDA.ConvertCustomer();
-            convertDA.ConvertPin();
-            convertDA.ConvertToDo();
-            convertDA.ConvertScheduleItem();
-            convertDA.ConvertSelectList();
-            convertDA.ConvertWorkingInfo();
-            return convertDA;
+            using (var dialog = new ConvertData())
+            {
+                dialog.Show();
+                dialog.Controls.OfType<SimpleButton>().First(b => b.Text == "Übernahme starten").PerformClick();
+                return (ConvertDA)typeof(ConvertData).GetField("_convertDA", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            }
         }
 
         private static void AssertTransferred(int hoch, string customerName)
