@@ -138,6 +138,18 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get { return _dataSource; } set { _dataSource = value; OnChanged(); } }
         public string DisplayMember { get { return _displayMember; } set { _displayMember = value; OnChanged(); } }
         public string ValueMember { get { return _valueMember; } set { _valueMember = value; OnChanged(); } }
+
+        /// <summary>The DisplayMember of the DataSource row whose ValueMember is the value.</summary>
+        public override string GetDisplayText(object value)
+        {
+            foreach (object row in System.Windows.Forms.ListBindingHelper.GetList(_dataSource) as IEnumerable ?? new object[0])
+            {
+                PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(row);
+                if (Equals(Convert.ToString(properties[_valueMember]?.GetValue(row)), Convert.ToString(value)))
+                    return Convert.ToString(properties[_displayMember]?.GetValue(row));
+            }
+            return base.GetDisplayText(value);
+        }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
