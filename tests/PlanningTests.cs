@@ -130,6 +130,25 @@ namespace ZenmeTix.Tests
         }
 
         [Fact]
+        public void Scheduler_PastedAppointment_KeepsTheRessourceOfTheCopy()
+        {
+            ScheduleBE schedule = ScheduleWithRessource(out RessourceBE ressource);
+            var scheduler = new Scheduler(ActiveUserBE.Create, new SystemDA().LoadGlobalSettings(), null, _db.DefaultResSettings) { _scheduleBE = schedule };
+            _ = scheduler.scScheduler.Handle;
+            DateTime monday = new DateTime(2031, 3, 10);
+            // What CopyAppointment and a click on a cell (scScheduler_Click) leave behind.
+            void Set(string name, object value) => typeof(Scheduler).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(scheduler, value);
+            Set("_copyAppointment", new ScheduleItemBE { CAPTION = "Reifenwechsel", SCHEDID = schedule.SCHEDID, RESID = ressource.RESSCHEDID, RESORIGID = ressource.RESID, STARTDATE = monday.AddHours(9), ENDDATE = monday.AddHours(10) });
+            Set("_copyStartTime", monday.AddDays(1).AddHours(8));
+            Set("_copyRessource", ressource.RESSCHEDID);
+
+            scheduler.PasteAppointment();
+            ScheduleItemBE pasted = new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID).Single();
+            Assert.Equal(monday.AddDays(1).AddHours(8), pasted.STARTDATE);
+            Assert.Equal(ressource.RESID, pasted.RESORIGID);
+        }
+
+        [Fact]
         public void SelectRessourceGroup_TickedGroupIsLinkedToTheSchedule()
         {
             string schedId = new ScheduleDA().InsertDefaultSchedule();

@@ -175,36 +175,43 @@ namespace ZenmeTix.ConvertOldData {
                 sErrorMessage += String.Format("Message: {0}\r\n\r\n", strMessage);
                 sErrorMessage += String.Format("StackTrace: {0}\r\n\r\n", strStackTrace);
 
-                SmtpClient smtp = new SmtpClient(Common.Common.Crypt(ZenmeTix.Common.Globals.strS,
-                    "<CRYPT_KEY>", false));
-                // 587 is the usual SMTP submission port.
-                smtp.Port = 587;
-                smtp.Credentials = new System.Net.NetworkCredential(Common.Common.Crypt(ZenmeTix.Common.Globals.strE,
-                        "<CRYPT_KEY>", false),
-                    Common.Common.Crypt(ZenmeTix.Common.Globals.strPE, "<CRYPT_KEY>", false));
-
+                // A report that cannot be made (the server named in Globals not readable) is not
+                // sent: the user is told so and the process ends as below.
                 try {
-                    // An invalid sender address entered by the user throws here; the method then
-                    // shows msg1035 and returns without exiting.
-                    MailAddress fromMail = new MailAddress(_errorMail.txtMail.Text);
-                    MailAddress toMail = new MailAddress(Common.Common.Crypt(ZenmeTix.Common.Globals.strE,
+                    SmtpClient smtp = new SmtpClient(Common.Common.Crypt(ZenmeTix.Common.Globals.strS,
                         "<CRYPT_KEY>", false));
-                    message = new MailMessage(fromMail, toMail);
-                } catch {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"),
-                        2, 1);
-                    return;
-                }
+                    // 587 is the usual SMTP submission port.
+                    smtp.Port = 587;
+                    smtp.Credentials = new System.Net.NetworkCredential(Common.Common.Crypt(ZenmeTix.Common.Globals.strE,
+                            "<CRYPT_KEY>", false),
+                        Common.Common.Crypt(ZenmeTix.Common.Globals.strPE, "<CRYPT_KEY>", false));
 
-                message.Subject = "!! Error DataConvert!!";
-                message.Body = sErrorMessage;
+                    try {
+                        // An invalid sender address entered by the user throws here; the method then
+                        // shows msg1035 and returns without exiting.
+                        MailAddress fromMail = new MailAddress(_errorMail.txtMail.Text);
+                        MailAddress toMail = new MailAddress(Common.Common.Crypt(ZenmeTix.Common.Globals.strE,
+                            "<CRYPT_KEY>", false));
+                        message = new MailMessage(fromMail, toMail);
+                    } catch {
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"),
+                            2, 1);
+                        return;
+                    }
 
-                try {
-                    smtp.Send(message);
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1094"),
-                        2, 1);
-                } catch {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"),
+                    message.Subject = "!! Error DataConvert!!";
+                    message.Body = sErrorMessage;
+
+                    try {
+                        smtp.Send(message);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1094"),
+                            2, 1);
+                    } catch {
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"),
+                            2, 1);
+                    }
+                } catch (Exception) {
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"),
                         2, 1);
                 }
             } else {

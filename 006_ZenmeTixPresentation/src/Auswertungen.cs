@@ -231,10 +231,16 @@ namespace ZenmeTix.Presentation
             return item;
         }
 
-        private void AddFilter(string text, Control control, int x, int width)
+        /// <summary>
+        /// Reiht Beschriftung und Feld hinter das zuletzt angefügte Feld, damit die Leiste samt
+        /// Schaltfläche auch in einem schmalen Fenster Platz hat.
+        /// </summary>
+        private void AddFilter(string text, Control control, int width)
         {
-            this.pnlFilter.Controls.Add(new LabelControl { Text = text, Location = new Point(x, 13), AutoSize = true });
-            control.SetBounds(x + 100, 10, width, 20);
+            int x = this.pnlFilter.Controls.Count == 0 ? 8 : this.pnlFilter.Controls[this.pnlFilter.Controls.Count - 1].Right + 16;
+            LabelControl label = new LabelControl { Text = text, Location = new Point(x, 13), AutoSize = true };
+            this.pnlFilter.Controls.Add(label);
+            control.SetBounds(x + label.PreferredSize.Width + 6, 10, width, 20);
             this.pnlFilter.Controls.Add(control);
         }
 
@@ -263,12 +269,12 @@ namespace ZenmeTix.Presentation
             this.dtBis = new DateTimePicker { Format = DateTimePickerFormat.Short };
             this.cmbAuswertungNach = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
             this.cmbAuswertungNach.Items.AddRange(new object[] { "Planungstyp", "Planungsstatus", "Ressource" });
-            this.btnAuswerten = new SimpleButton { Text = "Auswerten", Location = new Point(1030, 8), Size = new Size(90, 25) };
+            this.AddFilter("Planung", this.cmbPlanung, 200);
+            this.AddFilter("Von", this.dtVon, 100);
+            this.AddFilter("Bis", this.dtBis, 100);
+            this.AddFilter("Auswertung nach", this.cmbAuswertungNach, 180);
+            this.btnAuswerten = new SimpleButton { Text = "Auswerten", Location = new Point(this.cmbAuswertungNach.Right + 16, 8), Size = new Size(90, 25) };
             this.btnAuswerten.Click += this.btnAuswerten_Click;
-            this.AddFilter("Planung", this.cmbPlanung, 8, 200);
-            this.AddFilter("Von", this.dtVon, 320, 100);
-            this.AddFilter("Bis", this.dtBis, 530, 100);
-            this.AddFilter("Auswertung nach", this.cmbAuswertungNach, 740, 180);
             this.pnlFilter.Controls.Add(this.btnAuswerten);
 
             this.grdStatistik = new GridControl { Dock = DockStyle.Fill };

@@ -255,15 +255,15 @@ namespace ZenmeTix.Presentation
             AddRow("Tag im Monat", spTag, 296);
             AddRow("Serienbeginn", dtSerienBeginn, 324);
             AddAt(rbAnzahl, 120, 353);
-            AddAt(spAnzahl, 210, 352);
-            AddAt(new LabelControl { Text = "Terminen" }, 275, 355);
+            AddAt(spAnzahl, 230, 352);
+            AddAt(new LabelControl { Text = "Terminen" }, 295, 355);
             AddAt(rbEndeAm, 120, 381);
-            AddAt(dtSerienEnde, 210, 380);
+            AddAt(dtSerienEnde, 230, 380);
             AddAt(btnSpeichern, 274, 415);
             AddAt(btnAbbruch, 370, 415);
 
             CancelButton = btnAbbruch;
-            ClientSize = new Size(472, 452);
+            ClientSize = new Size(500, 452);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;

@@ -115,8 +115,7 @@ namespace ZenmeTix.Presentation
         }
 
         /// <summary>
-        /// Makes a field-by-field copy so the data layer can work on its own instance. RESORIGID is
-        /// not copied, so an insert through this path gets the default value for it.
+        /// Makes a field-by-field copy so the data layer can work on its own instance.
         /// </summary>
         public ScheduleItemBE CreateCopyScheduleItemObject(ScheduleItemBE scItemBE)
         {
@@ -124,7 +123,7 @@ namespace ZenmeTix.Presentation
                 ENDDATE = scItemBE.ENDDATE, SCHEDULETYPE = scItemBE.SCHEDULETYPE, SCHEDULESTATE = scItemBE.SCHEDULESTATE, SCHEDULEGROUP = scItemBE.SCHEDULEGROUP,
                 DESCRIPTION = scItemBE.DESCRIPTION, RESID = scItemBE.RESID, CAPTION = scItemBE.CAPTION, MODDATE = scItemBE.MODDATE,
                 MODUSER = scItemBE.MODUSER, SCHEDID = scItemBE.SCHEDID, RESNAME = scItemBE.RESNAME, CUSTID = scItemBE.CUSTID,
-                SCHEDITEMID = scItemBE.SCHEDITEMID, SERIESID = scItemBE.SERIESID };
+                SCHEDITEMID = scItemBE.SCHEDITEMID, SERIESID = scItemBE.SERIESID, RESORIGID = scItemBE.RESORIGID };
         }
         
         /// <summary>

@@ -31,7 +31,7 @@ namespace ZenmeTix.Presentation
 
             DataTable symbole = new DataTable();
             symbole.Columns.Add("Filename", typeof(string));
-            string ordner = Globals.strProgrammRoot + "\\Symbole";
+            string ordner = Path.Combine(Globals.strProgrammRoot, "Symbole");
             if (Directory.Exists(ordner))
             {
                 foreach (string datei in Directory.GetFiles(ordner))

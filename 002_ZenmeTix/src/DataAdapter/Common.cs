@@ -146,32 +146,39 @@ namespace ZenmeTix.DataAdapter
                 strCompleteMess += string.Format("Message: {0}\r\n\r\n", strMessage);
                 strCompleteMess += string.Format("StackTrace: {0}\r\n\r\n", strStackTrace);
 
-                var smtpClient = new SmtpClient(ZenmeTix.Common.Common.Crypt(Globals.strS, "<CRYPT_KEY>", false));
-                smtpClient.Port = 587;
-                smtpClient.Credentials = new NetworkCredential(ZenmeTix.Common.Common.Crypt(Globals.strE, "<CRYPT_KEY>", false), ZenmeTix.Common.Common.Crypt(Globals.strPE, "<CRYPT_KEY>", false));
-
+                // A report that cannot be sent (the server named in Globals not readable or not
+                // reachable) is not sent: the user is told so and the process ends as below.
                 try
                 {
-                    // The from address is the text the user typed; if it is not a valid address
-                    // the mail is dropped and only msg1035 is shown.
-                    var from = new MailAddress(_errorMail.txtMail.Text);
-                    var to = new MailAddress(ZenmeTix.Common.Common.Crypt(Globals.strE, "<CRYPT_KEY>", false));
-                    _message = new MailMessage(from, to);
-                }
-                catch
-                {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"), 2, 1);
-                    // This return skips Environment.Exit, so after an invalid address the program
-                    // keeps running.
-                    return;
-                }
+                    var smtpClient = new SmtpClient(ZenmeTix.Common.Common.Crypt(Globals.strS, "<CRYPT_KEY>", false));
+                    smtpClient.Port = 587;
+                    smtpClient.Credentials = new NetworkCredential(ZenmeTix.Common.Common.Crypt(Globals.strE, "<CRYPT_KEY>", false), ZenmeTix.Common.Common.Crypt(Globals.strPE, "<CRYPT_KEY>", false));
 
-                _message.Subject = "!! Error !!";
-                _message.Body = strCompleteMess;
-                // Send is not inside a try, so an SMTP failure throws from the error handler
-                // itself.
-                smtpClient.Send(_message);
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"), 2, 1);
+                    try
+                    {
+                        // The from address is the text the user typed; if it is not a valid address
+                        // the mail is dropped and only msg1035 is shown.
+                        var from = new MailAddress(_errorMail.txtMail.Text);
+                        var to = new MailAddress(ZenmeTix.Common.Common.Crypt(Globals.strE, "<CRYPT_KEY>", false));
+                        _message = new MailMessage(from, to);
+                    }
+                    catch
+                    {
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"), 2, 1);
+                        // This return skips Environment.Exit, so after an invalid address the program
+                        // keeps running.
+                        return;
+                    }
+
+                    _message.Subject = "!! Error !!";
+                    _message.Body = strCompleteMess;
+                    smtpClient.Send(_message);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"), 2, 1);
+                }
+                catch (Exception)
+                {
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"), 2, 1);
+                }
             }
             else
             {

@@ -404,6 +404,7 @@ namespace DevExpress.XtraBars
                 editor = box;
             }
             editor.Width = item.EditWidth > 0 ? item.EditWidth : 100;
+            if (item.EditHeight > 0) editor.MinimumSize = new Size(editor.Width, item.EditHeight);
             editor.Enabled = item.Enabled;
             if (item.Caption.Length == 0) return editor;
             FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = Padding.Empty };

@@ -174,6 +174,14 @@ namespace DevExpress.XtraBars.Ribbon
                 ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None, AutoSize = true, Enabled = g.Enabled };
                 strip.Items.Add(new ToolStripLabel(g.Text) { ForeColor = SystemColors.GrayText });
                 BarChanges.AddItems(strip.Items, g.ItemLinks, false);
+                // An editor taller than a row (EditHeight) makes its group as tall.
+                int tall = strip.Items.OfType<ToolStripControlHost>().Select(h => h.Control.MinimumSize.Height).DefaultIfEmpty(0).Max();
+                if (tall > 0)
+                {
+                    Size size = strip.GetPreferredSize(Size.Empty);
+                    strip.AutoSize = false;
+                    strip.Size = new Size(size.Width, Math.Max(size.Height, tall + 4));
+                }
                 _groups.Controls.Add(strip);
             }
             ResumeLayout();

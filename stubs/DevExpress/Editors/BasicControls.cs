@@ -53,6 +53,14 @@ namespace DevExpress.XtraEditors
         public LabelLineOrientation LineOrientation { get; set; }
         public bool LineVisible { get; set; }
         public LabelLineStyle LineStyle { get; set; }
+
+        /// <summary>A label of fixed size shows its text where Appearance.TextOptions.HAlignment puts it.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Appearance.TextOptions.HAlignment == HorzAlignment.Far) TextAlign = ContentAlignment.MiddleRight;
+            else if (Appearance.TextOptions.HAlignment == HorzAlignment.Center) TextAlign = ContentAlignment.MiddleCenter;
+        }
     }
 
     public enum LabelLineOrientation { Default, Horizontal, Vertical }

@@ -84,6 +84,7 @@ namespace DevExpress.XtraEditors
         {
             Items = new CheckedListBoxItemCollection(this);
             CheckOnClick = true;
+            IntegralHeight = false;
         }
 
         public new CheckedListBoxItemCollection Items { get; }
@@ -170,6 +171,8 @@ namespace DevExpress.XtraEditors
 
     public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public ListBoxControl() { IntegralHeight = false; }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public HighlightStyle HighlightedItemStyle { get; set; }

@@ -21,7 +21,21 @@ namespace DevExpress.XtraTab
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public DefaultBoolean ShowTabHeader { get; set; }
+        private DefaultBoolean _showTabHeader;
+
+        /// <summary>False hides the tab headers; the pages are then chosen by the program (SelectedTabPage).</summary>
+        public DefaultBoolean ShowTabHeader
+        {
+            get { return _showTabHeader; }
+            set
+            {
+                _showTabHeader = value;
+                if (value != DefaultBoolean.False) return;
+                base.Appearance = TabAppearance.FlatButtons;
+                ItemSize = new System.Drawing.Size(0, 1);
+                SizeMode = TabSizeMode.Fixed;
+            }
+        }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 

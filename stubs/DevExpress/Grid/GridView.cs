@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.VisualStyles;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -262,6 +263,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
             grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            // Mono drops the rows with the columns and then fails on the current cell it kept
+            grid.CurrentCell = null;
             grid.Columns.Clear();
             foreach (GridColumn column in ShownColumns())
             {
@@ -380,6 +383,24 @@ namespace DevExpress.XtraGrid.Views.Grid
                 object value = base.GetValue(rowIndex);
                 return value is bool || value is CheckState ? value : (object)(value != null && value != DBNull.Value && Convert.ToString(value) != "0");
             }
+
+            /// <summary>The box in the middle of the cell below its padding (the room for a group band), which Mono leaves out.</summary>
+            protected override Rectangle GetContentBounds(Graphics graphics, DataGridViewCellStyle cellStyle, int rowIndex)
+            {
+                Size size = DataGridView == null || rowIndex < 0 ? Size.Empty : new Size(OwningColumn.Width, DataGridView.Rows[rowIndex].Height);
+                return size.IsEmpty ? Rectangle.Empty : new Rectangle((size.Width - 13) / 2, cellStyle.Padding.Top + (size.Height - cellStyle.Padding.Top - 13) / 2, 13, 13);
+            }
+
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue,
+                string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+                if ((paintParts & DataGridViewPaintParts.ContentForeground) == 0) return;
+                Rectangle box = GetContentBounds(graphics, cellStyle, rowIndex);
+                object shown = EditingCellValueChanged ? EditingCellFormattedValue : formattedValue;
+                bool isChecked = shown is bool b ? b : shown is CheckState state && state == CheckState.Checked;
+                CheckBoxRenderer.DrawCheckBox(graphics, new Point(cellBounds.X + box.X, cellBounds.Y + box.Y), isChecked ? CheckBoxState.CheckedNormal : CheckBoxState.UncheckedNormal);
+            }
         }
 
         /// <summary>Sorts the list by the view's SortInfo when the list can sort.</summary>
@@ -419,7 +440,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 first = false;
                 previous = value;
                 if (start) _groupStarts.Add(row.Index);
-                row.DefaultCellStyle.Padding = new Padding(0, start ? GroupBandHeight : 0, 0, 0);
+                // a style of its own: Mono's rows share the one of the row template
+                row.DefaultCellStyle = new DataGridViewCellStyle(row.DefaultCellStyle) { Padding = new Padding(0, start ? GroupBandHeight : 0, 0, 0) };
                 row.Height = grid.RowTemplate.Height + (start ? GroupBandHeight : 0);
             }
         }
