@@ -9,14 +9,15 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using ZenmeTix.BusinessEntities;
+using ZenmeTix.Common;
 using ZenmeTix.DataAdapter;
 using ZenmeTix.Presentation;
 
 namespace ZenmeTix.Tests
 {
     /// <summary>
-    /// Start page, to-dos and reminders as MainForm joins them; MainForm is made without its
-    /// constructor, whose licence check ends the process here.
+    /// Start page, to-dos, select lists and reminders as MainForm joins them; MainForm is made
+    /// without its constructor, whose licence check ends the process here.
     /// </summary>
     [Collection("Database")]
     public class OrganisationTests
@@ -74,6 +75,28 @@ namespace ZenmeTix.Tests
                 Call(area, "btnToDoDelete_ItemClick", null, null);
                 Assert.DoesNotContain(Field<System.Collections.Generic.List<ToDoBE>>(area, "_toDoList"), t => t.TODOID == last.TODOID);
                 Assert.Null(toDoDA.LoadToDoByID(last.TODOID));
+            }
+        }
+
+        [Fact]
+        public void SelectList_DeletingTheLastEntry_ReloadsTheShorterList()
+        {
+            ActiveUserBE.Create.UserSettingsBE.UsrGenerell.WarnOnDelete = 0;
+            string area = AuswahllistenId.CUSTDEPARTMENT.ToString();
+            var selectListDA = new SelectListDA();
+            selectListDA.InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Einkauf", SCHEDID = "" });
+            selectListDA.InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Vertrieb", SCHEDID = "" });
+            using (var dialog = new SelectList(area, ""))
+            {
+                dialog.Show();
+                var view = Field<GridView>(dialog, "grdSelectList");
+                int count = view.RowCount;
+                view.FocusedRowHandle = count - 1;
+                var last = (SelectListBE)view.GetFocusedRow();
+
+                Call(dialog, "btnLoeschen_ItemClick", null, null);
+                Assert.Equal(count - 1, view.RowCount);
+                Assert.DoesNotContain(selectListDA.LoadSelectListByID(area, ""), e => e.SELID == last.SELID);
             }
         }
 

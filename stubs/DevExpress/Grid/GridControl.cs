@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -51,10 +52,40 @@ namespace DevExpress.XtraGrid
             get { return _dataSource; }
             set
             {
+                if (_dataSource is BindingSource old)
+                {
+                    old.DataSourceChanged -= BindingSourceChanged;
+                    old.CurrencyManager.MetaDataChanged -= ListReplaced;
+                }
                 _dataSource = value;
+                if (value is BindingSource source)
+                {
+                    source.DataSourceChanged += BindingSourceChanged;
+                    source.CurrencyManager.MetaDataChanged += ListReplaced;
+                }
                 Grid.DataSource = null;
                 Rebind();
             }
+        }
+
+        /// <summary>Mono's grid keeps the columns of the binding source's first list: a new list is bound again.</summary>
+        private void BindingSourceChanged(object sender, EventArgs e)
+        {
+            Grid.DataSource = null;
+            Rebind();
+        }
+
+        /// <summary>A binding source's new list is announced before the grid and the bound editors read the position.</summary>
+        private void ListReplaced(object sender, EventArgs e)
+        {
+            ClampPosition(((BindingSource)_dataSource).CurrencyManager);
+        }
+
+        /// <summary>Mono's currency manager keeps a position past the end of a list that shrank and fails on it.</summary>
+        private static void ClampPosition(CurrencyManager manager)
+        {
+            if (manager != null && manager.Position >= manager.Count)
+                typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, manager.Count - 1);
         }
 
         public BaseView MainView
@@ -93,7 +124,12 @@ namespace DevExpress.XtraGrid
         public void RefreshDataSource()
         {
             if (_dataSource != null && Grid.DataSource != null && Grid.BindingContext != null)
-                (Grid.BindingContext[_dataSource] as CurrencyManager)?.Refresh();
+            {
+                CurrencyManager manager = Grid.BindingContext[_dataSource] as CurrencyManager;
+                ClampPosition(manager);
+                manager?.Refresh();
+                (_mainView as GridView)?.UpdateFindPanel();
+            }
             else
                 Rebind();
         }
