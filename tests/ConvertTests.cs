@@ -52,6 +52,19 @@ namespace ZenmeTix.Tests
             AssertTransferred(hoch, "Bäckerei Roth KG");
         }
 
+        [Fact]
+        public void CheckDirect_FindsTheOldDatabaseNamedInTheSetFileOfTheFolderChosen()
+        {
+            string folder = Path.Combine(_db.Folder, "alt");
+            Directory.CreateDirectory(folder);
+            Assert.False(new ConvertCheck().CheckDirect(folder));
+
+            // The file named here is the fixture's database: any reachable one passes the check.
+            File.WriteAllText(Path.Combine(folder, "!myPlan.set"), "[DBInfo]\r\nDBServer=127.0.0.1\r\nDBFile=" + Path.Combine(_db.Folder, "test.fdb") + "\r\n");
+            Assert.True(new ConvertCheck().CheckDirect(folder));
+            Assert.Equal(Path.Combine(_db.Folder, "test.fdb"), Globals.strOldDbFile);
+        }
+
         /// <summary>
         /// "Übernahme starten" of the ConvertData dialog, as the program's "Datenübernahme" opens it.
         /// </summary>

@@ -1,16 +1,25 @@
+using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Dapper;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using Xunit;
 using ZenmeTix.BusinessEntities;
+using ZenmeTix.Common;
 using ZenmeTix.DataAdapter;
 using ZenmeTix.Presentation;
 
 namespace ZenmeTix.Tests
 {
     /// <summary>
-    /// The start of the program (job 1) in the parts Presentation adds: default planning data and login.
+    /// The start of the program (job 1) in the parts Presentation adds: database check, default
+    /// planning data, login, and what the main window stores at its close.
     /// </summary>
     [Collection("Database")]
     public class StartTests
@@ -56,6 +65,60 @@ namespace ZenmeTix.Tests
                 Assert.Equal("jv-soft", ActiveUserBE.Create.UserBE.USRNAME);
             }
             new ActiveUserDA().LoadUser("Admin");
+        }
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        [Fact]
+        public void DatabaseCheck_FailsWithAWrongIni_UntilSetDBInfoWritesTheValuesTyped()
+        {
+            string ini = Path.Combine(Environment.CurrentDirectory, Globals.strIniFile);
+            string right = File.ReadAllText(ini);
+            try
+            {
+                File.WriteAllText(ini, "[DBInfo]\nDBServer=127.0.0.1\nDBFile=" + Path.Combine(_db.Folder, "fehlt.fdb") + "\n");
+                Assert.False(DataAdapter.Common.CheckDatabase());
+
+                // MainForm.PreChecks: the dialog shows the values read and writes the ones typed.
+                using (var setDBInfo = new SetDBInfo(0))
+                {
+                    setDBInfo.Show();
+                    Assert.EndsWith("fehlt.fdb", Field<TextEdit>(setDBInfo, "txtPath").Text);
+                    Field<TextEdit>(setDBInfo, "txtPath").Text = Path.Combine(_db.Folder, "test.fdb");
+                    Field<SimpleButton>(setDBInfo, "btnOk").PerformClick();
+                    Assert.Equal(DialogResult.OK, setDBInfo.DialogResult);
+                }
+                Assert.True(DataAdapter.Common.CheckDatabase());
+            }
+            finally
+            {
+                File.WriteAllText(ini, right);
+            }
+        }
+
+        [Fact]
+        public void MainForm_AtItsClose_StoresWindowPlacementAndTheSkinChosenInTheGallery()
+        {
+            // MainForm without its constructor, whose licence check ends the process here.
+            var main = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            typeof(RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(main, null);
+            typeof(MainForm).GetField("_activeUserBE", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, new ActiveUserDA().LoadUser("Admin"));
+            typeof(MainForm).GetField("_activeUserDA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, new ActiveUserDA());
+            typeof(MainForm).GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+            typeof(MainForm).GetMethod("InitSkinGallery", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+            using (main)
+            {
+                GalleryItem coffee = Field<RibbonGalleryBarItem>(main, "rgbiSkins").Gallery.Groups[0].Items.Single(i => i.Caption == "Kaffee");
+                typeof(MainForm).GetMethod("rgbiSkins_GalleryItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, new GalleryItemClickEventArgs(coffee) });
+                main.Location = new Point(140, 90);
+                main.Size = new Size(1000, 720);
+                typeof(MainForm).GetMethod("MainForm_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+            }
+
+            UserSettingsBE.UserGenerell saved = new ActiveUserDA().LoadUser("Admin").UserSettingsBE.UsrGenerell;
+            Assert.Equal("Coffee", saved.LetzterSkin);
+            Assert.Equal(new[] { 140, 90, 1000, 720, 0 }, new[] { saved.LocationX, saved.LocationY, saved.SizeWidth, saved.SizeHeight, saved.WindowState });
         }
     }
 }

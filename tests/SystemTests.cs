@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
 using ZenmeTix.BusinessEntities;
+using ZenmeTix.Common;
 using ZenmeTix.DataAdapter;
 using ZenmeTix.Presentation;
 
@@ -151,6 +152,16 @@ namespace ZenmeTix.Tests
             Assert.Equal(0, rights.Customer.AllowViewCustomerPage);
             Assert.Equal(0, rights.ToDo.AllowViewToDoPage);
             Assert.Equal(1, rights.SchedulePage.AllowViewSchedulePage);
+        }
+
+        [Fact]
+        public void UpdateCheck_WithTheMakersAddressAPlaceholder_ReportsThatItCannotCheck()
+        {
+            string caption = null;
+            WithDialog(() => new UpdateHelper().CheckUpdate(), box => { caption = box.Text; box.Close(); });
+
+            // An error (type 2), not "already up to date" (type 4, Information).
+            Assert.Equal(JVHelper.ResourceHandler.GetString("Error"), caption);
         }
     }
 }
