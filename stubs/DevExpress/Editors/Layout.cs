@@ -315,10 +315,8 @@ namespace DevExpress.XtraLayout
                 list.Items.Add(string.IsNullOrEmpty(i.CustomizationFormText) ? (i.Text.Length > 0 ? i.Text : i.Name) : i.CustomizationFormText, Shown(i));
             list.ItemCheck += (s, e) => items[e.Index].Visibility = e.NewValue == CheckState.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
             f.Controls.Add(list);
-            Form owner = FindForm();
-            // it goes with the dialog it belongs to (Mono leaves it open when that one is hidden)
-            if (owner != null) owner.VisibleChanged += (s, e) => { if (!owner.Visible) f.Close(); };
-            f.Show(owner);
+            // a dialog of its own, opened once the form shows: Mono passes no input to a window beside an open dialog
+            BeginInvoke((Action)(() => { using (f) f.ShowDialog(FindForm()); }));
         }
 
         /// <summary>Writes name, caption, place and visibility of every item.</summary>
