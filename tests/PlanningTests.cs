@@ -29,9 +29,10 @@ namespace ZenmeTix.Tests
             (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         /// <summary>
-        /// Shows the dialog, clicks "Speichern"; a message box it opens is closed by a timer.
+        /// Shows the dialog, clicks "Speichern" (or the named button); a message box it opens is
+        /// closed by a timer.
         /// </summary>
-        private static DialogResult Save(Form dialog)
+        private static DialogResult Save(Form dialog, string button = null)
         {
             using (dialog)
             using (var timer = new Timer { Interval = 200 })
@@ -39,7 +40,7 @@ namespace ZenmeTix.Tests
                 dialog.Show();
                 timer.Tick += (s, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) form.Close(); };
                 timer.Start();
-                dialog.Controls.OfType<SimpleButton>().First(b => b.Text == "Speichern" || b.Text == "Übernehmen").PerformClick();
+                (button != null ? Field<SimpleButton>(dialog, button) : dialog.Controls.OfType<SimpleButton>().First(b => b.Text == "Speichern" || b.Text == "Übernehmen")).PerformClick();
                 return dialog.DialogResult;
             }
         }
@@ -146,6 +147,37 @@ namespace ZenmeTix.Tests
             ScheduleItemBE pasted = new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID).Single();
             Assert.Equal(monday.AddDays(1).AddHours(8), pasted.STARTDATE);
             Assert.Equal(ressource.RESID, pasted.RESORIGID);
+        }
+
+        [Fact]
+        public void EditRessource_NewIsStored_AndEditRessourceGroupLinksItToANewGroupOfTheSchedule()
+        {
+            string schedId = new ScheduleDA().InsertDefaultSchedule();
+            // ScheduleSettings.btnResNew_Click: the dialog is made first, then the status is set.
+            var ressource = new RessourceBE();
+            var editRessource = new EditRessource(ressource, _db.DefaultResSettings);
+            Globals.ErfassStatus = (int)Globals.ErfassStatusTypes.New;
+            editRessource.bar1.Visible = false;
+            Field<TextEdit>(editRessource, "txtEdit1").Text = "Hebebühne 3";
+            Field<TextEdit>(editRessource, "intEdit1").Text = "4";
+            Field<CheckEdit>(editRessource, "blnEdit1").Checked = true;
+            Assert.Equal(DialogResult.OK, Save(editRessource, "btnOK"));
+            RessourceBE saved = new RessourceDA().LoadRessourceByID(ressource.RESID);
+            Assert.Equal(new object[] { "Hebebühne 3", 4, 1 }, new object[] { saved.TXTFIELD1, saved.INTFIELD1, saved.BLNFIELD1 });
+
+            // btnResGroupNew_Click outside the scheduler mode; OK is enabled once a resource is chosen.
+            Globals.ErfassStatus = 1;
+            var editGroup = new EditRessourceGroup(new RessourceGroupBE { GROUPNAME = "" }, _db.DefaultResSettings, schedId);
+            editGroup.Show();
+            Field<TextEdit>(editGroup, "textEdit1").Text = "Hebebühnen";
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(editGroup, "grdMitarbeiterlisteView").FocusedRowHandle =
+                Field<List<RessourceBE>>(editGroup, "_ressourceAuswahlList").FindIndex(r => r.RESID == ressource.RESID);
+            Assert.False(Field<SimpleButton>(editGroup, "btnOK").Enabled);
+            Field<SimpleButton>(editGroup, "simpleButton1").PerformClick();
+            Assert.Equal(DialogResult.OK, Save(editGroup, "btnOK"));
+            RessourceGroupBE group = new SchedResGrpIdDA().LoadAllRessourceGroupsForSchedule(schedId).Single();
+            Assert.Equal("Hebebühnen", group.GROUPNAME);
+            Assert.Equal(ressource.RESID, new ResGrpRessourceIdDA().LoadAllRessourcesForRessourceGroup(group.RESGRPID).Single().RESID);
         }
 
         [Fact]
