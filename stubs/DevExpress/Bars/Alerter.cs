@@ -41,7 +41,6 @@ namespace DevExpress.XtraBars.Alerter
     /// <summary>Shows a small window at the bottom right of the screen that closes itself after a few seconds.</summary>
     public class AlertControl : Component
     {
-        public AlertControl() { }
         public AlertControl(IContainer container) { container?.Add(this); }
 
         public List<AlertButton> Buttons { get; } = new List<AlertButton>();

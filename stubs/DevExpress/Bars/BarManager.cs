@@ -31,7 +31,6 @@ namespace DevExpress.XtraBars
         public bool AllowMoveBarOnToolbar { get; set; }
         public bool AllowQuickCustomization { get; set; }
         public bool AllowShowToolbarsPopup { get; set; }
-        public BarAndDockingController Controller { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { BarChanges.Notify(); }
@@ -147,7 +146,6 @@ namespace DevExpress.XtraBars
     /// <summary>Looks only.</summary>
     public class BarAndDockingController : Component, ISupportInitialize
     {
-        public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public BarAndDockingControllerProperties PropertiesBar { get; } = new BarAndDockingControllerProperties();
         public void BeginInit() { }
@@ -162,7 +160,6 @@ namespace DevExpress.XtraBars
     /// <summary>A context menu of item links; CloseUp is raised when it closes.</summary>
     public class PopupMenu : Component, ISupportInitialize
     {
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
 
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
@@ -174,8 +171,6 @@ namespace DevExpress.XtraBars
         public PopupMenuAppearance MenuAppearance { get; } = new PopupMenuAppearance();
 
         public event EventHandler CloseUp;
-
-        public void ShowPopup(Point screenPoint) { CreateMenu().Show(screenPoint); }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -3,22 +3,18 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, MiddleLeft }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum HighlightStyle { Default, Standard, Skinned }
+    public enum HighlightStyle { Default, Skinned }
 
     public class PanelControl : Panel, ISupportInitialize
     {
         public new BorderStyles BorderStyle { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool ShowCaption { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -26,12 +22,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A panel with a caption: a group box.</summary>
     public class GroupControl : GroupBox, ISupportInitialize
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public Locations CaptionLocation { get; set; }
-        public BorderStyles BorderStyle { get; set; }
-        public bool ShowCaption { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -48,11 +38,6 @@ namespace DevExpress.XtraEditors
             get { return _autoSizeMode; }
             set { _autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
         }
-        public bool AllowHtmlString { get; set; }
-        public new BorderStyles BorderStyle { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
-        public bool LineVisible { get; set; }
-        public LabelLineStyle LineStyle { get; set; }
 
         /// <summary>A label of fixed size shows its text where Appearance.TextOptions.HAlignment puts it.</summary>
         protected override void OnHandleCreated(EventArgs e)
@@ -62,9 +47,6 @@ namespace DevExpress.XtraEditors
             else if (Appearance.TextOptions.HAlignment == HorzAlignment.Center) TextAlign = ContentAlignment.MiddleCenter;
         }
     }
-
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
-    public enum LabelLineStyle { Solid, Dash, Dot }
 
     public class SimpleButton : Button
     {
@@ -77,16 +59,10 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public ImageLocation ImageLocation { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public DefaultBoolean AllowHtmlDraw { get; set; }
-        public BorderStyles ButtonStyle { get; set; }
     }
 
     public class SplitterControl : Splitter
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 }

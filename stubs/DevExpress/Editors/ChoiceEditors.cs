@@ -4,7 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -41,9 +40,6 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemComboBox Properties { get { return _properties; } }
-        public UserLookAndFeel LookAndFeel { get { return _properties.LookAndFeel; } }
-        public IDXMenuManager MenuManager { get; set; }
-        public IStyleController StyleController { get; set; }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -105,9 +101,6 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemRadioGroup Properties { get { return _properties; } }
-        public UserLookAndFeel LookAndFeel { get { return _properties.LookAndFeel; } }
-        public IDXMenuManager MenuManager { get; set; }
-        public IStyleController StyleController { get; set; }
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler EditValueChanged;
@@ -192,7 +185,6 @@ namespace DevExpress.XtraEditors
         private Color _color = Color.Empty;
 
         public RepositoryItemColorEdit Properties { get { return _properties; } }
-        public UserLookAndFeel LookAndFeel { get { return _properties.LookAndFeel; } }
         public IDXMenuManager MenuManager { get; set; }
         public IStyleController StyleController { get; set; }
 

@@ -2,17 +2,16 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, SpinRight, SpinLeft, SpinUp, SpinDown, Plus, Minus, Redo, Undo, Delete, OK, DropDown, Search, Clear }
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
-    public enum CheckStyles { Standard, Radio, UserDefined }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
-    public enum StyleIndeterminate { Unchecked, Grayed, Inactive }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum BorderStyles { Default, NoBorder }
+    public enum ButtonPredefines { Glyph, Combo }
+    public enum CameraMenuItemVisibility { Auto }
+    public enum CheckStyles { Standard }
+    public enum PictureSizeMode { Clip, Zoom, Squeeze }
+    public enum StyleIndeterminate { Unchecked, Grayed }
+    public enum TextEditStyles { Standard }
 
     public class ChangingEventArgs : CancelEventArgs
     {
@@ -43,11 +42,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public Image Image { get; set; }
-        public object Tag { get; set; }
     }
 
     public class EditorButtonCollection : NotifyingCollection<EditorButton>
@@ -56,9 +50,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem() { }
         public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
-        public ImageComboBoxItem(string description, object value) : this(description, value, -1) { }
         public string Description { get; set; }
         public object Value { get; set; }
         public int ImageIndex { get; set; } = -1;
@@ -67,7 +59,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
@@ -78,8 +69,8 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum MaskType { None, DateTime, Numeric }
+    public enum AutoCompleteType { Default }
 
     /// <summary>Held only: the text boxes take any input.</summary>
     public class MaskProperties

@@ -13,7 +13,6 @@ namespace DevExpress.XtraEditors
             Button.Click += click;
         }
         public bool Visible { get { return Button.Visible; } set { Button.Visible = value; } }
-        public bool Enabled { get { return Button.Enabled; } set { Button.Enabled = value; } }
     }
 
     public class NavigatorButtons
@@ -69,7 +68,6 @@ namespace DevExpress.XtraEditors
 
         public NavigatorButtons Buttons { get; }
         public IStyleController StyleController { get; set; }
-        public NavigatorButtonsTextLocation TextLocation { get; set; }
 
         public object DataSource
         {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -18,8 +17,8 @@ namespace DevExpress.XtraEditors
     {
     }
 
-    public enum RadioGroupItemsLayout { Default, Column, Flow }
-    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
+    public enum RadioGroupItemsLayout { Default, Flow }
+    public enum NavigatorButtonsTextLocation { None, Center }
 
     /// <summary>A check box; EditValue is ValueChecked/ValueUnchecked of its Properties.</summary>
     public class CheckEdit : CheckBox, ISupportInitialize
@@ -44,12 +43,10 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckEdit Properties { get { return _properties; } }
-        public UserLookAndFeel LookAndFeel { get { return Properties.LookAndFeel; } }
         public IDXMenuManager MenuManager { get; set; }
         public IStyleController StyleController { get; set; }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public object EditValue
         {
@@ -83,7 +80,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         public IDXMenuManager MenuManager { get; set; }
         public IStyleController StyleController { get; set; }
-        public new BorderStyles BorderStyle { get; set; }
         public bool ShowToolTips { get; set; } = true;
 
         public event EventHandler EditValueChanged;
@@ -123,8 +119,6 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
         public RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)_properties; } }
         protected RepositoryItem PropertiesBase { get { return _properties; } }
-        public UserLookAndFeel LookAndFeel { get { return _properties.LookAndFeel; } }
-        public IDXMenuManager MenuManager { get; set; }
         public IStyleController StyleController { get; set; }
 
         public event EventHandler EditValueChanged;
@@ -258,9 +252,7 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemSpinEdit Properties { get { return _properties; } }
-        public UserLookAndFeel LookAndFeel { get { return Properties.LookAndFeel; } }
         public IDXMenuManager MenuManager { get; set; }
-        public IStyleController StyleController { get; set; }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
@@ -28,7 +27,7 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AutoSizeInGroups }
+    public enum TextAlignModeItem { UseParentOptions, CustomSize }
 
     public class LayoutAppearance
     {
@@ -78,10 +77,7 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeItem TextAlignMode { get; set; }
         public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
-        public Utils.Padding Spacing { get; set; }
         public bool AllowHotTrack { get; set; }
-        public OptionsPrintBase OptionsPrint { get; } = new OptionsPrintBase();
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public LayoutVisibility Visibility { get { return _visibility; } set { _visibility = value; Changed(); } }
 
         /// <summary>Brings an item back into a group (here: shows it there).</summary>
@@ -131,8 +127,6 @@ namespace DevExpress.XtraLayout
         public LayoutItemCollection Items { get; }
         public bool ExpandButtonVisible { get; set; }
         public GroupElementLocation HeaderButtonsLocation { get; set; }
-        public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; } = true;
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
     }
 
@@ -173,8 +167,6 @@ namespace DevExpress.XtraLayout
         public LayoutAppearance Appearance { get; } = new LayoutAppearance();
         public OptionsPrintBase OptionsPrint { get; } = new OptionsPrintBase();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
         public void BeginInit() { }
         public void EndInit() { PerformLayout(); }

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Controls
@@ -15,8 +13,6 @@ namespace DevExpress.XtraEditors.Controls
         internal CheckedListBoxControl Owner;
         private CheckState _checkState;
 
-        public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
         public CheckedListBoxItem(object value, bool isChecked) : this(value, isChecked ? CheckState.Checked : CheckState.Unchecked) { }
         public CheckedListBoxItem(object value, CheckState checkState) { Value = value; _checkState = checkState; }
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
@@ -54,10 +50,7 @@ namespace DevExpress.XtraEditors.Controls
             _owner.AddShown(item);
             return _items.Count - 1;
         }
-        public int Add(object value) { return Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
         public int Add(object value, bool isChecked) { return Add(new CheckedListBoxItem(value, isChecked)); }
-        public int Add(object value, CheckState checkState) { return Add(new CheckedListBoxItem(value, checkState)); }
-        public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
 
         public void Clear()
         {
@@ -88,8 +81,6 @@ namespace DevExpress.XtraEditors
         }
 
         public new CheckedListBoxItemCollection Items { get; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public HighlightStyle HighlightedItemStyle { get; set; }
 
         public new event Controls.ItemCheckEventHandler ItemCheck;
@@ -173,9 +164,6 @@ namespace DevExpress.XtraEditors
     {
         public ListBoxControl() { IntegralHeight = false; }
 
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public HighlightStyle HighlightedItemStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

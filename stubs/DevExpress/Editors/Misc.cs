@@ -24,9 +24,6 @@ namespace DevExpress.XtraWaitForm
     /// <summary>A small "please wait" form.</summary>
     public class WaitForm : XtraForm
     {
-        public virtual void SetCaption(string caption) { Text = caption; }
-        public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }
 
@@ -37,7 +34,6 @@ namespace DevExpress.XtraSplashScreen
     {
         private static bool _formShown;
 
-        public SplashScreenManager() { }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { SplashFormType = splashFormType; }
 
         public Type SplashFormType { get; }
@@ -54,12 +50,9 @@ namespace DevExpress.XtraSplashScreen
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical }
-
     public abstract class ValidationRuleBase
     {
         public string ErrorText { get; set; }
-        public ErrorType ErrorType { get; set; } = ErrorType.Default;
     }
 
     public abstract class ValidationRule : ValidationRuleBase
@@ -67,28 +60,17 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public abstract bool Validate(Control control, object value);
     }
 
-    /// <summary>Keeps a rule per control; Validate runs them and marks the failing controls.</summary>
+    /// <summary>Checks the rules set on controls.</summary>
     public class DXValidationProvider : Component, ISupportInitialize
     {
-        private readonly Dictionary<Control, ValidationRule> _rules = new Dictionary<Control, ValidationRule>();
         private readonly ErrorProvider _errorProvider = new ErrorProvider();
 
-        public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
 
-        public void SetValidationRule(Control control, ValidationRule rule) { _rules[control] = rule; }
-
-        public bool Validate()
+        /// <summary>The rule is checked when the user leaves the control; a broken rule marks it with its ErrorText.</summary>
+        public void SetValidationRule(Control control, ValidationRule rule)
         {
-            bool valid = true;
-            foreach (KeyValuePair<Control, ValidationRule> r in _rules)
-            {
-                object value = r.Key.GetType().GetProperty("EditValue")?.GetValue(r.Key) ?? r.Key.Text;
-                bool ok = r.Value.Validate(r.Key, value);
-                _errorProvider.SetError(r.Key, ok ? "" : r.Value.ErrorText);
-                valid &= ok;
-            }
-            return valid;
+            control.Validating += (sender, e) => _errorProvider.SetError(control, rule.Validate(control, control.Text) ? "" : rule.ErrorText);
         }
 
         public void BeginInit() { }

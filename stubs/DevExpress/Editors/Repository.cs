@@ -30,9 +30,7 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public string NullText { get; set; } = "";
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -76,21 +74,16 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
         private char _passwordChar;
         public char PasswordChar { get { return _passwordChar; } set { _passwordChar = value; OnChanged(); } }
-        public bool UseSystemPasswordChar { get; set; }
-        public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
-        public event ButtonPressedEventHandler ButtonClick;
-        internal void RaiseButtonClick(object sender, EditorButton button) { ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(button)); }
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public bool ShowPopupShadow { get; set; }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -102,8 +95,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public override System.Windows.Forms.Control CreateEditor() { DateEdit e = new DateEdit(); e.SetProperties(this); return e; }
-        public DateTime MinValue { get; set; }
-        public DateTime MaxValue { get; set; }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -128,7 +119,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
     }
 
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -168,7 +158,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayValueGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
         public bool AllowGrayed { get; set; }
         public override System.Windows.Forms.Control CreateEditor() { CheckEdit e = new CheckEdit(); e.SetProperties(this); return e; }
@@ -176,8 +165,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        public System.Windows.Forms.ScrollBars ScrollBars { get; set; } = System.Windows.Forms.ScrollBars.Vertical;
-        public bool WordWrap { get; set; } = true;
     }
 
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
@@ -215,10 +202,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object value) { return string.IsNullOrEmpty(Caption) ? base.GetDisplayText(value) : Caption; }
     }
 
-    public class RepositoryItemProgressBar : RepositoryItem
-    {
-    }
-
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
         public bool ShowTitle { get; set; }
@@ -246,13 +229,6 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
-    }
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
-
     /// <summary>A collection that tells its editor when it changes.</summary>
     public class NotifyingCollection<T> : System.Collections.ObjectModel.Collection<T>
     {
@@ -270,7 +246,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ImageComboBoxItemCollection : NotifyingCollection<ImageComboBoxItem>
     {
-        public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
     }
 
     public class RadioGroupItemCollection : NotifyingCollection<RadioGroupItem>

@@ -4,9 +4,9 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html }
-    public enum RichEditViewType { Simple, Draft, PrintLayout }
-    public enum RichEditScrollbarVisibility { Auto, Visible, Hidden }
+    public enum DocumentFormat { Undefined, Rtf }
+    public enum RichEditViewType { Simple }
+    public enum RichEditScrollbarVisibility { Auto, Hidden }
 
     public class ScrollbarOptions
     {
@@ -16,7 +16,6 @@ namespace DevExpress.XtraRichEdit
     public class RichEditControlOptions
     {
         public ScrollbarOptions HorizontalScrollbar { get; } = new ScrollbarOptions();
-        public ScrollbarOptions VerticalScrollbar { get; } = new ScrollbarOptions();
     }
 
     /// <summary>A rich text box.</summary>

@@ -2,7 +2,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
@@ -31,8 +30,6 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
 
         public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)_properties; } }
-        public UserLookAndFeel LookAndFeel { get { return _properties.LookAndFeel; } }
-        public new BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
 
         public event EventHandler EditValueChanged;
@@ -92,7 +89,6 @@ namespace DevExpress.XtraEditors
             _properties.RaiseEditValueChanged(this);
         }
 
-        public bool IsModified { get; set; }
         public void BeginInit() { }
         public void EndInit() { ApplyProperties(); }
     }
@@ -108,25 +104,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
-    }
-
-    /// <summary>A text box; its first button is reached by a double click or F4.</summary>
-    public class ButtonEdit : TextEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }
-        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
-
-        public event ButtonPressedEventHandler ButtonClick;
-
-        protected void PerformButtonClick()
-        {
-            EditorButton button = Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new EditorButton();
-            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
-            Properties.RaiseButtonClick(this, button);
-        }
-
-        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); PerformButtonClick(); }
-        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (e.KeyCode == Keys.F4) PerformButtonClick(); }
     }
 
     /// <summary>A link: shows its caption, a click opens the address in EditValue.</summary>

@@ -7,12 +7,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
-    public enum ToolTipType { Default, Standard, SuperTip }
+    public enum ToolTipIconType { None, Information }
+    public enum ToolTipType { Default, Standard }
 
     public class ToolTipControlInfo
     {
-        public ToolTipControlInfo() { }
         public ToolTipControlInfo(object @object, string text) { Object = @object; Text = text; }
         public object Object { get; set; }
         public string Text { get; set; }
@@ -45,7 +44,6 @@ namespace DevExpress.Utils
         private readonly ToolTip _tip = new ToolTip();
         private readonly Dictionary<Control, string> _titles = new Dictionary<Control, string>();
 
-        public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
 
         public bool Rounded { get; set; }

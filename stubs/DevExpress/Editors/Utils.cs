@@ -6,13 +6,12 @@ using System.Drawing;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum HorzAlignment { Default, Center, Far }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Top, Bottom, Left, Right }
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum Locations { Default, Top }
+    public enum GroupElementLocation { Default, AfterText }
+    public enum EditorShowMode { Default, MouseUp }
 
     /// <summary>Format of a shown value (format string for String.Format).</summary>
     public class FormatInfo
@@ -35,13 +34,11 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
     }
 
@@ -51,7 +48,6 @@ namespace DevExpress.Utils
         public Font Font { get; set; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Image Image { get; set; }
         public int FontSizeDelta { get; set; }
@@ -72,10 +68,8 @@ namespace DevExpress.Utils.Menu
 
 namespace DevExpress.Utils.Drawing
 {
-    /// <summary>Drawing surface of custom-draw events.</summary>
+    /// <summary>Named by a using only.</summary>
     public class GraphicsCache
     {
-        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
-        public Graphics Graphics { get; }
     }
 }

@@ -2,7 +2,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
@@ -19,8 +18,6 @@ namespace DevExpress.XtraTab
     {
         private XtraTabPage _prev;
 
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         private DefaultBoolean _showTabHeader;
 
         /// <summary>False hides the tab headers; the pages are then chosen by the program (SelectedTabPage).</summary>
@@ -72,6 +69,5 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPage : TabPage
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
+    public enum ColumnGroupInterval { Default, Date }
 
     /// <summary>A grid: a DataGridView bound to the DataSource that shows the MainView's visible columns.</summary>
     public class GridControl : Control, ISupportInitialize

@@ -17,7 +17,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Default, Never }
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -74,8 +74,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GroupDrawMode { Default, Standard, Office2003, Office }
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GroupDrawMode { Default, Office2003 }
+    public enum DrawFocusRectStyle { None }
 
     /// <summary>
     /// Rows and columns of a GridControl. A row handle is the row's index in the DataSource's list

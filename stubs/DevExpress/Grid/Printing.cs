@@ -12,7 +12,7 @@ using DevExpress.XtraGrid;
 namespace DevExpress.XtraPrinting
 {
     [Flags]
-    public enum BorderSide { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
+    public enum BorderSide { None = 0 }
 
     public class BrickStringFormat
     {
@@ -64,7 +64,6 @@ namespace DevExpress.XtraPrinting
     {
         private List<string> _document;
 
-        public PrintableComponentLink() { }
         public PrintableComponentLink(IContainer container) { container.Add(this); }
         public PrintableComponentLink(PrintingSystemBase printingSystem) { PrintingSystemBase = printingSystem; }
 

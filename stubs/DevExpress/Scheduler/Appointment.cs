@@ -5,7 +5,7 @@ using System.Drawing;
 
 namespace DevExpress.XtraScheduler
 {
-    public enum AppointmentType { Normal, Pattern, Occurrence, ChangedOccurrence, DeletedOccurrence }
+    public enum AppointmentType { Normal }
 
     /// <summary>One appointment, read from a row of the storage's data source through its mappings.</summary>
     public class Appointment
@@ -114,7 +114,7 @@ namespace DevExpress.XtraScheduler
         public void Add(Color color, string displayName) { Add(new AppointmentLabel(color, displayName)); }
     }
 
-    public enum AppointmentStatusType { Free, Tentative, Busy, OutOfOffice, WorkingElsewhere, Custom }
+    public enum AppointmentStatusType { Free, Tentative, Custom }
 
     public class AppointmentStatus
     {

@@ -61,7 +61,6 @@ namespace DevExpress.XtraScheduler
     /// <summary>Kept for the handlers; the list moves no appointment by dragging, so it is not raised.</summary>
     public class AppointmentDragEventArgs : EventArgs
     {
-        public AppointmentDragEventArgs(Appointment editedAppointment) { EditedAppointment = editedAppointment; }
         public Appointment EditedAppointment { get; private set; }
         public bool Allow { get; set; } = true;
     }
@@ -69,7 +68,6 @@ namespace DevExpress.XtraScheduler
     /// <summary>Kept for the handlers; not raised, as the list changes no times itself.</summary>
     public class AppointmentConflictEventArgs : EventArgs
     {
-        public AppointmentConflictEventArgs(AppointmentBaseCollection conflicts) { Conflicts = conflicts; }
         public AppointmentBaseCollection Conflicts { get; private set; }
     }
 

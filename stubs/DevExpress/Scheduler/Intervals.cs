@@ -45,7 +45,6 @@ namespace DevExpress.XtraScheduler
     /// <summary>The working hours of a day view.</summary>
     public class WorkTimeInterval : TimeOfDayInterval
     {
-        public WorkTimeInterval() { }
         public WorkTimeInterval(TimeSpan start, TimeSpan end) : base(start, end) { }
     }
 

@@ -15,11 +15,11 @@ using DevExpress.XtraScheduler.Services;
 
 namespace DevExpress.XtraScheduler
 {
-    public enum FirstDayOfWeek { SystemDefault, Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday }
-    public enum ToolTipVisibility { Standard, Always, Never }
-    public enum HeaderImageSizeMode { Normal, CenterImage, StretchImage, ZoomImage }
-    [Flags] public enum UsedAppointmentType { None = 0, Recurring = 1, NonRecurring = 2, All = 3, Custom = 4 }
-    public enum AppointmentConflictsMode { Allowed, Forbidden, Custom }
+    public enum FirstDayOfWeek { SystemDefault, Sunday, Monday }
+    public enum ToolTipVisibility { Standard, Never }
+    public enum HeaderImageSizeMode { Normal, CenterImage }
+    [Flags] public enum UsedAppointmentType { None = 0, Recurring = 1, All = 3, Custom = 4 }
+    public enum AppointmentConflictsMode { Allowed, Custom }
     public enum RangeControlDataDisplayType { Auto, Number, Thumbnail }
 
     public class SchedulerOptionsBehavior

@@ -11,8 +11,8 @@ namespace DevExpress.XtraScheduler
     public enum SchedulerGroupType { None, Date, Resource }
     public enum NavigationButtonVisibility { Auto, Always, Never }
     public enum TimeMarkerVisibility { TodayView, Always, Never }
-    public enum AppointmentTimeVisibility { Auto, Always, Never }
-    public enum AppointmentStatusDisplayType { Never, Time, Bounds }
+    public enum AppointmentTimeVisibility { Auto, Always }
+    public enum AppointmentStatusDisplayType { Never, Bounds }
 
     public class AppointmentDisplayOptions
     {
