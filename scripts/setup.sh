@@ -3,9 +3,9 @@
 # Firebird server with the SYSDBA password the program uses (masterkey). Run as root; safe to run again.
 set -euo pipefail
 export DEBIAN_FRONTEND=noninteractive
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v isql-fb >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xauth >/dev/null || ! command -v isql-fb >/dev/null; then
     apt-get update -qq
-    apt-get install -y -qq mono-complete xvfb firebird3.0-server >/dev/null
+    apt-get install -y -qq mono-complete xvfb xauth firebird3.0-server >/dev/null
 fi
 if ! fbsvcmgr localhost:service_mgr -user SYSDBA -password masterkey -info_server_version >/dev/null 2>&1; then
     service firebird3.0 stop >/dev/null 2>&1 || true
