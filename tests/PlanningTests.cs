@@ -109,12 +109,42 @@ namespace ZenmeTix.Tests
         }
 
         [Fact]
+        public void EditScheduleItem_TeamIsStoredAndShown_AndAnUntickedTeamIsFilteredOut()
+        {
+            ScheduleBE schedule = ScheduleWithRessource(out RessourceBE ressource);
+            string area = AuswahllistenId.SCHEDGROUP.ToString();
+            new SelectListDA().InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Team Nord", SCHEDID = schedule.SCHEDID, GROUPAREA = 1 });
+            var scheduler = new Scheduler(ActiveUserBE.Create, new SystemDA().LoadGlobalSettings(), null, _db.DefaultResSettings);
+            new ScheduleSettingsHelper(scheduler).SetTeam();
+            DateTime monday = new DateTime(2031, 3, 10);
+            Globals.ErfassStatus = 1;
+            var item = new ScheduleItemBE { CAPTION = "Inspektion", RESID = ressource.RESSCHEDID, STARTDATE = monday.AddHours(13), ENDDATE = monday.AddHours(14) };
+            var dialog = new EditScheduleItem(item, scheduler.scScheduler, new RessourceGroupBE(), schedule, _db.DefaultResSettings, scheduler, new List<EventsAndVacationsBE>());
+            Field<ComboBox>(dialog, "cmbTeam").Text = "Team Nord";
+            Assert.Equal(DialogResult.OK, Save(dialog));
+
+            ScheduleItemBE saved = new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID).Single();
+            Assert.Equal(new SelectListDA().LoadSingleSelectListByAreaAndText(area, "Team Nord").SELID, saved.SCHEDULEGROUP);
+            Globals.ErfassStatus = 2;
+            using (var edit = new EditScheduleItem(saved, scheduler.scScheduler, new RessourceGroupBE(), schedule, _db.DefaultResSettings, scheduler, new List<EventsAndVacationsBE>()))
+                Assert.Equal("Team Nord", Field<ComboBox>(edit, "cmbTeam").Text);
+
+            // Unticked in the quick filter, as GetData then loads the items.
+            scheduler.chkTeam.Items[scheduler._groupsList.FindIndex(g => g.TEXT == "Team Nord")].CheckState = CheckState.Unchecked;
+            string filter = (string)typeof(Scheduler).GetMethod("GetFilterString", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(scheduler, null);
+            Assert.Empty(new ScheduleItemsDA().LoadAllWithDateRangeAndFilter(schedule.SCHEDID, monday, monday.AddDays(1), filter));
+        }
+
+        [Fact]
         public void EditScheduleItemSeries_EveryOtherWeekMondayAndWednesday_FourItemsOfOneSeries()
         {
             ScheduleBE schedule = ScheduleWithRessource(out RessourceBE ressource);
+            string area = AuswahllistenId.SCHEDGROUP.ToString();
+            new SelectListDA().InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Team Süd", SCHEDID = schedule.SCHEDID, GROUPAREA = 1 });
             Globals.ErfassStatus = 1;
             var dialog = new EditScheduleItemSeries(null, null, new RessourceGroupBE(), schedule, _db.DefaultResSettings);
             Field<TextEdit>(dialog, "txtBetreff").Text = "Wartung";
+            Field<ComboBox>(dialog, "cmbTeam").Text = "Team Süd";
             Field<CheckedListBox>(dialog, "chkLstRessourcen").SetItemChecked(0, true);
             Field<ComboBox>(dialog, "cmbMuster").SelectedIndex = 1;
             Field<NumericUpDown>(dialog, "spIntervall").Value = 2;
@@ -128,10 +158,11 @@ namespace ZenmeTix.Tests
             Assert.Equal(new[] { 10, 12, 24, 26 }, items.Select(i => i.STARTDATE.Day));
             Assert.NotEmpty(Assert.Single(items.Select(i => i.SERIESID).Distinct()));
             Assert.All(items, i => Assert.Equal(ressource.RESSCHEDID, i.RESID));
+            Assert.All(items, i => Assert.Equal(new SelectListDA().LoadSingleSelectListByAreaAndText(area, "Team Süd").SELID, i.SCHEDULEGROUP));
         }
 
         [Fact]
-        public void Scheduler_PastedAppointment_KeepsTheRessourceOfTheCopy()
+        public void Scheduler_PastedAppointment_KeepsTheRessourceAndTheLengthOfTheCopy()
         {
             ScheduleBE schedule = ScheduleWithRessource(out RessourceBE ressource);
             var scheduler = new Scheduler(ActiveUserBE.Create, new SystemDA().LoadGlobalSettings(), null, _db.DefaultResSettings) { _scheduleBE = schedule };
@@ -146,6 +177,7 @@ namespace ZenmeTix.Tests
             scheduler.PasteAppointment();
             ScheduleItemBE pasted = new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID).Single();
             Assert.Equal(monday.AddDays(1).AddHours(8), pasted.STARTDATE);
+            Assert.Equal(monday.AddDays(1).AddHours(9), pasted.ENDDATE);
             Assert.Equal(ressource.RESID, pasted.RESORIGID);
         }
 

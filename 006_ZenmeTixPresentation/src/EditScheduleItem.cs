@@ -23,6 +23,7 @@ namespace ZenmeTix.Presentation
         private TextEdit txtBetreff;
         private ComboBox cmbKunde;
         private ComboBox cmbRessource;
+        private ComboBox cmbTeam;
         private DateTimePicker dtBeginn;
         private DateTimePicker dtEnde;
         private CheckBox chkGanztaegig;
@@ -36,6 +37,7 @@ namespace ZenmeTix.Presentation
         private List<EventsAndVacationsBE> _holidaysList;
         private List<CustomerBE> _customerList;
         private List<RessourceBE> _ressourceList;
+        private List<SelectListBE> _groupsList;
         private ScheduleItemsDA _scheduleItemsDA = new ScheduleItemsDA();
         private WorkingTimeHelper _workingTimeHelper = new WorkingTimeHelper();
 
@@ -56,6 +58,9 @@ namespace ZenmeTix.Presentation
             Fill(cmbRessource, _ressourceList, "TXTFIELD1", _ressourceList.FindIndex(p => p.RESSCHEDID == scheduleItemBE.RESID));
             Fill(cmbPlanungstyp, schedulerForm._typesList, "TEXT", schedulerForm._typesList.FindIndex(p => p.SELID == scheduleItemBE.SCHEDULETYPE));
             Fill(cmbPlanungsstatus, schedulerForm._statusesList, "TEXT", schedulerForm._statusesList.FindIndex(p => p.SELID == scheduleItemBE.SCHEDULESTATE));
+            _groupsList = new List<SelectListBE>(schedulerForm._groupsList);
+            _groupsList.Insert(0, new SelectListBE { TEXT = string.Empty });
+            Fill(cmbTeam, _groupsList, "TEXT", Math.Max(0, _groupsList.FindIndex(p => p.SELID == scheduleItemBE.SCHEDULEGROUP)));
 
             txtBetreff.Text = scheduleItemBE.CAPTION;
             chkGanztaegig.Checked = scheduleItemBE.WHOLEDAY == 1;
@@ -94,6 +99,7 @@ namespace ZenmeTix.Presentation
                 _scheduleItemBE.SCHEDULETYPE = _schedulerForm._typesList[cmbPlanungstyp.SelectedIndex].SELID;
             if (cmbPlanungsstatus.SelectedIndex >= 0)
                 _scheduleItemBE.SCHEDULESTATE = _schedulerForm._statusesList[cmbPlanungsstatus.SelectedIndex].SELID;
+            _scheduleItemBE.SCHEDULEGROUP = _groupsList[Math.Max(0, cmbTeam.SelectedIndex)].SELID;
             _scheduleItemBE.DESCRIPTION = txtBeschreibung.Text;
             _scheduleItemBE.SCHEDID = _scheduleBE.SCHEDID;
 
@@ -131,12 +137,13 @@ namespace ZenmeTix.Presentation
             cmbRessource = new ComboBox { Size = new Size(340, 20), DropDownStyle = ComboBoxStyle.DropDownList };
             dtBeginn = new DateTimePicker { Size = new Size(150, 20), Format = DateTimePickerFormat.Custom, CustomFormat = "dd.MM.yyyy HH:mm" };
             dtEnde = new DateTimePicker { Size = new Size(150, 20), Format = DateTimePickerFormat.Custom, CustomFormat = "dd.MM.yyyy HH:mm" };
-            chkGanztaegig = new CheckBox { Text = "Ganztägig", Location = new Point(290, 152), AutoSize = true };
+            cmbTeam = new ComboBox { Size = new Size(200, 20), DropDownStyle = ComboBoxStyle.DropDownList };
+            chkGanztaegig = new CheckBox { Text = "Ganztägig", Location = new Point(290, 180), AutoSize = true };
             cmbPlanungstyp = new ComboBox { Size = new Size(200, 20), DropDownStyle = ComboBoxStyle.DropDownList };
             cmbPlanungsstatus = new ComboBox { Size = new Size(200, 20), DropDownStyle = ComboBoxStyle.DropDownList };
             txtBeschreibung = new MemoEdit { Size = new Size(340, 90) };
-            btnSpeichern = new SimpleButton { Text = "Speichern", Location = new Point(274, 310), Size = new Size(90, 25) };
-            btnAbbruch = new SimpleButton { Text = "Abbrechen", Location = new Point(370, 310), Size = new Size(90, 25), DialogResult = DialogResult.Cancel };
+            btnSpeichern = new SimpleButton { Text = "Speichern", Location = new Point(274, 338), Size = new Size(90, 25) };
+            btnAbbruch = new SimpleButton { Text = "Abbrechen", Location = new Point(370, 338), Size = new Size(90, 25), DialogResult = DialogResult.Cancel };
             btnSpeichern.Click += btnSpeichern_Click;
 
             AddRow("Betreff", txtBetreff, 12);
@@ -144,15 +151,16 @@ namespace ZenmeTix.Presentation
             AddRow("Ressource", cmbRessource, 68);
             AddRow("Typ", cmbPlanungstyp, 96);
             AddRow("Status", cmbPlanungsstatus, 124);
-            AddRow("Beginn", dtBeginn, 152);
-            AddRow("Ende", dtEnde, 180);
+            AddRow("Team", cmbTeam, 152);
+            AddRow("Beginn", dtBeginn, 180);
+            AddRow("Ende", dtEnde, 208);
             Controls.Add(chkGanztaegig);
-            AddRow("Beschreibung", txtBeschreibung, 208);
+            AddRow("Beschreibung", txtBeschreibung, 236);
             Controls.Add(btnSpeichern);
             Controls.Add(btnAbbruch);
 
             CancelButton = btnAbbruch;
-            ClientSize = new Size(472, 347);
+            ClientSize = new Size(472, 375);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;

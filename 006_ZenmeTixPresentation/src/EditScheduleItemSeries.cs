@@ -23,6 +23,7 @@ namespace ZenmeTix.Presentation
 
         private TextEdit txtBetreff;
         private ComboBox cmbKunde;
+        private ComboBox cmbTeam;
         private CheckedListBox chkLstRessourcen;
         private DateTimePicker dtZeitVon;
         private DateTimePicker dtZeitBis;
@@ -44,6 +45,7 @@ namespace ZenmeTix.Presentation
         private ScheduleItemSeriesSettingsBE _settings = new ScheduleItemSeriesSettingsBE();
         private List<SelectListBE> _typesList;
         private List<SelectListBE> _statusesList;
+        private List<SelectListBE> _groupsList;
         private List<CustomerBE> _customerList;
         private List<RessourceBE> _ressourceList;
         private ScheduleItemsDA _scheduleItemsDA = new ScheduleItemsDA();
@@ -77,12 +79,16 @@ namespace ZenmeTix.Presentation
             SelectListDA selectListDA = new SelectListDA();
             _typesList = selectListDA.LoadSelectListByID(AuswahllistenId.SCHEDTYPE.ToString(), scheduleBE.SCHEDID);
             _statusesList = selectListDA.LoadSelectListByID(AuswahllistenId.SCHEDSTATE.ToString(), scheduleBE.SCHEDID);
+            // The teams as the planning loads them into its _groupsList, with an empty first entry.
+            _groupsList = selectListDA.LoadSelectListByID(AuswahllistenId.SCHEDGROUP.ToString(), "");
+            _groupsList.Insert(0, new SelectListBE { TEXT = string.Empty });
             _customerList = new CustomerDA().LoadAll();
             _customerList.Insert(0, new CustomerBE { CUSTID = string.Empty, NAME = string.Empty });
             _ressourceList = new SchedResGrpIdDA().LoadAllRessourcesForSchedule(scheduleBE.SCHEDID);
             Fill(cmbPlanungstyp, _typesList, "TEXT", _typesList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Type));
             Fill(cmbPlanungsstatus, _statusesList, "TEXT", _statusesList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Status));
             Fill(cmbKunde, _customerList, "NAME", Math.Max(0, _customerList.FindIndex(p => p.CUSTID == _settings._scheduleSettings.Customer)));
+            Fill(cmbTeam, _groupsList, "TEXT", Math.Max(0, _groupsList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Group)));
             chkLstRessourcen.DisplayMember = "TXTFIELD1";
             foreach (RessourceBE ressourceBE in _ressourceList)
                 chkLstRessourcen.Items.Add(ressourceBE, _settings._scheduleRessources.Any(p => p.Ressource == ressourceBE.RESID));
@@ -148,6 +154,7 @@ namespace ZenmeTix.Presentation
             CustomerBE customerBE = _customerList[Math.Max(0, cmbKunde.SelectedIndex)];
             int typ = cmbPlanungstyp.SelectedIndex >= 0 ? _typesList[cmbPlanungstyp.SelectedIndex].SELID : 0;
             int status = cmbPlanungsstatus.SelectedIndex >= 0 ? _statusesList[cmbPlanungsstatus.SelectedIndex].SELID : 0;
+            _settings._scheduleSettings.Group = _groupsList[Math.Max(0, cmbTeam.SelectedIndex)].SELID.ToString();
             int gruppe;
             int.TryParse(_settings._scheduleSettings.Group, out gruppe);
 
@@ -214,7 +221,8 @@ namespace ZenmeTix.Presentation
             cmbKunde = new ComboBox { Size = new Size(340, 20), DropDownStyle = ComboBoxStyle.DropDownList };
             cmbPlanungstyp = new ComboBox { Size = new Size(200, 20), DropDownStyle = ComboBoxStyle.DropDownList };
             cmbPlanungsstatus = new ComboBox { Size = new Size(200, 20), DropDownStyle = ComboBoxStyle.DropDownList };
-            chkLstRessourcen = new CheckedListBox { Size = new Size(340, 80), CheckOnClick = true };
+            cmbTeam = new ComboBox { Size = new Size(200, 20), DropDownStyle = ComboBoxStyle.DropDownList };
+            chkLstRessourcen = new CheckedListBox { Size = new Size(340, 52), CheckOnClick = true };
             dtZeitVon = new DateTimePicker { Size = new Size(70, 20), Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true };
             dtZeitBis = new DateTimePicker { Size = new Size(70, 20), Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true };
             chkGanztaegig = new CheckBox { Text = "Ganztägig", AutoSize = true };
@@ -235,7 +243,8 @@ namespace ZenmeTix.Presentation
             AddRow("Kunde", cmbKunde, 40);
             AddRow("Typ", cmbPlanungstyp, 68);
             AddRow("Status", cmbPlanungsstatus, 96);
-            AddRow("Ressourcen", chkLstRessourcen, 124);
+            AddRow("Team", cmbTeam, 124);
+            AddRow("Ressourcen", chkLstRessourcen, 152);
             AddRow("Uhrzeit von", dtZeitVon, 212);
             AddAt(new LabelControl { Text = "bis" }, 200, 215);
             AddAt(dtZeitBis, 230, 212);

@@ -436,13 +436,13 @@ namespace ZenmeTix.Presentation
             // _copyOn is set only around this save, so other handlers can tell a paste apart from
             // a normal entry. It is reset afterwards, but not if the save throws.
             _copyOn = true;
+            TimeSpan duration = _copyAppointment.ENDDATE - _copyAppointment.STARTDATE;
             // The start is rebuilt from its parts, which leaves out any milliseconds of the paste
             // time.
             _copyAppointment.STARTDATE = new DateTime(_copyStartTime.Year, _copyStartTime.Month, _copyStartTime.Day, _copyStartTime.Hour, _copyStartTime.Minute, _copyStartTime.Second);
-            // The end keeps the copied appointment's time of day but moves to the paste date. For
-            // example, a copy running 09:00 to 10:30 pasted at 14:00 on the 5th becomes 14:00 to
-            // 10:30 on the 5th, so the end is not shifted by the start offset.
-            _copyAppointment.ENDDATE = new DateTime(_copyStartTime.Year, _copyStartTime.Month, _copyStartTime.Day, _copyAppointment.ENDDATE.Hour, _copyAppointment.ENDDATE.Minute, _copyAppointment.ENDDATE.Second);
+            // The end is the new start plus the copied appointment's length: a copy running 09:00
+            // to 10:30 pasted at 14:00 on the 5th becomes 14:00 to 15:30 on the 5th.
+            _copyAppointment.ENDDATE = _copyAppointment.STARTDATE + duration;
             _copyAppointment.RESID = _copyRessource;
             // Clearing the item id makes SaveScheduleItem treat the paste as a new item rather
             // than an update of the copied one.
