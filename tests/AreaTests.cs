@@ -104,10 +104,30 @@ namespace ZenmeTix.Tests
             Assert.Equal(count, new CustomerDA().LoadAll().Count);
         }
 
+        [Fact]
+        public void ImportCustomer_ALineEndingWithTheDelimiter_KeepsItsEmptyLastField()
+        {
+            string file = Path.Combine(_db.Folder, "kunden.csv");
+            File.WriteAllText(file, "Name;Ort;Telefon\nOst KG;Leipzig;\nWest KG;Köln;0221 5\n");
+            Import(file);
+            Assert.Contains(new CustomerDA().LoadAll(), c => c.NAME == "Ost KG" && c.NAME2 == "Leipzig" && string.IsNullOrEmpty(c.NAME3));
+            Assert.Contains(new CustomerDA().LoadAll(), c => c.NAME == "West KG" && c.NAME3 == "0221 5");
+        }
+
+        [Fact]
+        public void ImportCustomer_ATickedRowWithItsFileColumnCleared_ImportsNothing()
+        {
+            string file = Path.Combine(_db.Folder, "kunden.csv");
+            File.WriteAllText(file, "Name;Abteilung\nNord AG;Einkauf\n");
+            // The user clears the file column of the second mapping row (NAME2) and leaves it ticked.
+            Import(file, import => Field<DevExpress.XtraGrid.Views.Grid.GridView>(import, "grdMappingView").SetRowCellValue(1, Field<DevExpress.XtraGrid.Columns.GridColumn>(import, "colImportFields"), ""));
+            Assert.Contains(new CustomerDA().LoadAll(), c => c.NAME == "Nord AG" && string.IsNullOrEmpty(c.NAME2));
+        }
+
         /// <summary>
         /// Runs the import page of the dialog; its closing message box is closed by a timer.
         /// </summary>
-        private static void Import(string file)
+        private static void Import(string file, Action<ImportCustomer> map = null)
         {
             using (var import = new ImportCustomer())
             using (var timer = new Timer { Interval = 200 })
@@ -116,6 +136,7 @@ namespace ZenmeTix.Tests
                 Field<TextEdit>(import, "txtDelimitter").Text = ";";
                 Field<CheckEdit>(import, "chkNames").Checked = true;
                 Call(import, "FillGrid");
+                map?.Invoke(import);
                 timer.Tick += (s, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) form.Close(); };
                 timer.Start();
                 Call(import, "btnStartImport_Click", null, EventArgs.Empty);

@@ -212,7 +212,7 @@ namespace ZenmeTix.Presentation
         private BarButtonItem btnBar;
         private BarButtonItem btnLine;
         private BarButtonItem btnPie;
-        private PanelControl pnlFilter;
+        private FlowLayoutPanel pnlFilter;
         private ComboBox cmbPlanung;
         private DateTimePicker dtVon;
         private DateTimePicker dtBis;
@@ -232,16 +232,16 @@ namespace ZenmeTix.Presentation
         }
 
         /// <summary>
-        /// Reiht Beschriftung und Feld hinter das zuletzt angefügte Feld, damit die Leiste samt
-        /// Schaltfläche auch in einem schmalen Fenster Platz hat.
+        /// Reiht Beschriftung und Feld als ein Paar in die Leiste; ist das Fenster zu schmal, bricht
+        /// die Leiste um, damit alle Felder samt Schaltfläche sichtbar bleiben.
         /// </summary>
         private void AddFilter(string text, Control control, int width)
         {
-            int x = this.pnlFilter.Controls.Count == 0 ? 8 : this.pnlFilter.Controls[this.pnlFilter.Controls.Count - 1].Right + 16;
-            LabelControl label = new LabelControl { Text = text, Location = new Point(x, 13), AutoSize = true };
-            this.pnlFilter.Controls.Add(label);
-            control.SetBounds(x + label.PreferredSize.Width + 6, 10, width, 20);
-            this.pnlFilter.Controls.Add(control);
+            FlowLayoutPanel pair = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(8, 8, 8, 0) };
+            pair.Controls.Add(new LabelControl { Text = text, AutoSize = true, Margin = new Padding(0, 5, 6, 0) });
+            control.Width = width;
+            pair.Controls.Add(control);
+            this.pnlFilter.Controls.Add(pair);
         }
 
         private void InitializeComponent()
@@ -263,7 +263,7 @@ namespace ZenmeTix.Presentation
             this.chartAppearanceRibbonPageGroup1.ItemLinks.Add(this.btnPie);
             this.rpAuswertungen.Groups.AddRange(new[] { this.rpgChartdruck, this.chartAppearanceRibbonPageGroup1 });
 
-            this.pnlFilter = new PanelControl { Dock = DockStyle.Top, Height = 40 };
+            this.pnlFilter = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(0, 0, 0, 6) };
             this.cmbPlanung = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "NAME" };
             this.dtVon = new DateTimePicker { Format = DateTimePickerFormat.Short };
             this.dtBis = new DateTimePicker { Format = DateTimePickerFormat.Short };
@@ -273,7 +273,7 @@ namespace ZenmeTix.Presentation
             this.AddFilter("Von", this.dtVon, 100);
             this.AddFilter("Bis", this.dtBis, 100);
             this.AddFilter("Auswertung nach", this.cmbAuswertungNach, 180);
-            this.btnAuswerten = new SimpleButton { Text = "Auswerten", Location = new Point(this.cmbAuswertungNach.Right + 16, 8), Size = new Size(90, 25) };
+            this.btnAuswerten = new SimpleButton { Text = "Auswerten", Margin = new Padding(8, 6, 8, 0), Size = new Size(90, 25) };
             this.btnAuswerten.Click += this.btnAuswerten_Click;
             this.pnlFilter.Controls.Add(this.btnAuswerten);
 

@@ -353,6 +353,11 @@ namespace ZenmeTix.Presentation
                                 }
                                 _strField = "";
                             }
+                            else if (_strLine.Length > 0)
+                            {
+                                // The line ends with the delimiter: its empty last field is kept.
+                                this.lstImport.Items.Add(_strField);
+                            }
                         }
                         else
                         {
@@ -368,6 +373,7 @@ namespace ZenmeTix.Presentation
                             EmptyCustomerBE();
                             for (int i = 0; i < this.grdMappingView.DataRowCount; i++)
                             {
+                                _intRepoIndex = -1;
                                 if (this.grdMappingView.GetRowCellValue(i, this.colImportFields).ToString() != "")
                                 {
                                     // The position of the chosen name in the picker is used as the
