@@ -53,6 +53,23 @@ namespace ZenmeTix.Tests
         }
 
         [Fact]
+        public void Transfer_OfADbVersion3Database_BringsTheWorkingTimesOfSchedulesAndResources()
+        {
+            using (var conn = new FbConnection(CreateOldDatabase(Path.Combine(_db.Folder, "old3.fdb"))))
+            {
+                conn.Execute("UPDATE SYSTEM SET DBVERSION = 3");
+                string times = "<Settings><SettingsWorkingTimes><MondayActive>1</MondayActive><MondayFrom1>07:30</MondayFrom1></SettingsWorkingTimes></Settings>";
+                Insert(conn, "WORKINGINFOS", new { WIID = "W-1", SCHEDID = "S-1", SETTINGS = times });
+                Insert(conn, "WORKINGINFOS", new { WIID = "W-2", RESID = "R-1", SETTINGS = times });
+            }
+            Transfer();
+
+            var workingInfos = new WorkingInfoDA();
+            Assert.Equal(new TimeSpan(7, 30, 0), Assert.Single(workingInfos.LoadWorkingInfoForSchedule("S-1")).WorkingTimesSettings.MondayFrom1.TimeOfDay);
+            Assert.Equal(1, Assert.Single(workingInfos.LoadWorkingInfoForRessource("R-1")).WorkingTimesSettings.MondayActive);
+        }
+
+        [Fact]
         public void CheckDirect_FindsTheOldDatabaseNamedInTheSetFileOfTheFolderChosen()
         {
             string folder = Path.Combine(_db.Folder, "alt");

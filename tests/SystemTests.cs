@@ -155,6 +155,31 @@ namespace ZenmeTix.Tests
         }
 
         [Fact]
+        public void EditUserGroups_AnEditedGroupKeepsItsName_AnotherGroupsNameIsRefused()
+        {
+            var groups = new UserGroupDA();
+            string id = groups.InsertUserGroup(new UserGroupBE { GROUPNAME = "Planer", ISADMIN = "0" });
+            DialogResult Edit(string name)
+            {
+                // As SelectUserGroup's "Bearbeiten" opens it: the pin right taken away, the name typed.
+                Globals.ErfassStatus = 2;
+                using (var form = new EditUserGroups(groups.LoadUserGroupByID(id)))
+                {
+                    form.Show();
+                    Field<TextEdit>(form, "txtUserGroupName").Text = name;
+                    Field<DataSet>(form, "ds").Tables[0].Rows.Cast<DataRow>().Single(r => (int)r["ID"] == 25)["ALLOW"] = 0;
+                    WithDialog(() => Field<SimpleButton>(form, "btnOK").PerformClick(), box => box.Close());
+                    return form.DialogResult;
+                }
+            }
+
+            Assert.Equal(DialogResult.OK, Edit("Planer"));
+            Assert.Equal(0, groups.LoadUserGroupByID(id).USERGROUPSETTINGS.Pin.AllowViewPinPage);
+            Assert.Equal(DialogResult.None, Edit("Administrator"));
+            Assert.Equal("Planer", groups.LoadUserGroupByID(id).GROUPNAME);
+        }
+
+        [Fact]
         public void UpdateCheck_WithTheMakersAddressAPlaceholder_ReportsThatItCannotCheck()
         {
             string caption = null;

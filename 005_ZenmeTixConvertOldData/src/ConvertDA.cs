@@ -256,6 +256,7 @@ namespace ZenmeTix.ConvertOldData
             #region Schedule
             GetSchedule();
             GetScheduleItem();
+            GetWorkingInfo();
             #endregion
 
             #region Common
@@ -535,6 +536,16 @@ namespace ZenmeTix.ConvertOldData
             string strSQL = "SELECT * FROM SCHEDULEITEMS";
 
             _oldScheduleItemBEList = ExecuteSelect<List<ScheduleItemBE>>(strSQL, (conn, sql) => conn.Query<ScheduleItemBE>(sql).ToList());
+        }
+
+        /// <summary>
+        /// Einlesen aller Arbeitszeiten.
+        /// </summary>
+        private void GetWorkingInfo()
+        {
+            string strSQL = "SELECT * FROM WORKINGINFOS";
+
+            _oldWorkingInfoBEList = ExecuteSelect<List<WorkingInfoBE>>(strSQL, (conn, sql) => conn.Query<WorkingInfoBE>(sql).ToList());
         }
 
         /// <summary>

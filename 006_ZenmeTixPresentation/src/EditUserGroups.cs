@@ -348,9 +348,9 @@ namespace ZenmeTix.Presentation
                 // When the name is rejected, the entity already carries the edited values, and the
                 // caller shares that instance.
                 m_UserGroupBE.GROUPNAME = txtUserGroupName.Text;
-                // The check looks only at the typed name. It does not take the group being edited
-                // into account.
-                if (!m_UserGroupDA.CheckUserGroupExists(txtUserGroupName.Text))
+                // The check looks at the typed name and leaves out the group being edited, so it
+                // keeps its own name; a new group (ErfassStatus 1) is checked against all groups.
+                if (!m_UserGroupDA.CheckUserGroupExists(txtUserGroupName.Text, Globals.ErfassStatus == 1 ? null : m_UserGroupBE.USRGRPID))
                 {
                     // An ErfassStatus of 1 inserts a new group, marked as not admin. Any other
                     // value updates the existing group.

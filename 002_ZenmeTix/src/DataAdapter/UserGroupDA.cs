@@ -87,7 +87,7 @@ namespace ZenmeTix.DataAdapter
         /// <summary>
         /// Check if the User Group Name already exists
         /// </summary>
-        public bool CheckUserGroupExists(string strGroupName)
+        public bool CheckUserGroupExists(string strGroupName, string strUserGroupID = null)
         {
             // The name is compared upper-cased on both sides, so "admin" and "Admin" count as the
             // same group name.
@@ -95,6 +95,12 @@ namespace ZenmeTix.DataAdapter
             DynamicParameters dynPar = new DynamicParameters();
             // Throws if strGroupName is null, since ToUpper is called on it directly.
             dynPar.Add("@GROUPNAME", strGroupName.ToUpper());
+            // The group being edited is left out, so it may keep its own name.
+            if (!string.IsNullOrEmpty(strUserGroupID))
+            {
+                cmd += " AND USRGRPID <> @USRGRPID";
+                dynPar.Add("@USRGRPID", strUserGroupID);
+            }
             var result = ExecuteSelect(cmd, (conn, sql) => conn.Query<UserGroupBE>(sql, dynPar).ToList());
 
             if (result.Count > 0)
