@@ -98,8 +98,8 @@ namespace ZenmeTix.Presentation
             while (!ZenmeTix.DataAdapter.Common.CheckDatabase())
             {
                 JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10010"), 2, 1);
-                // The dialog is created once and reused on every retry, and ConvertOldData reuses
-                // the same instance if it already exists here.
+                // The dialog is created once and reused on every retry; ConvertOldData asks with
+                // its own dialog (mode 1), so the transfer prompt leaves this connection alone.
                 if (fSetDBInfo == null)
                 {
                     fSetDBInfo = new SetDBInfo(0);
@@ -1460,10 +1460,7 @@ namespace ZenmeTix.Presentation
             if (!dataFound)
             {
                 JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10010"), 2, 1);
-                if (fSetDBInfo == null)
-                {
-                    fSetDBInfo = new SetDBInfo(1);
-                }
+                fSetDBInfo = new SetDBInfo(1);
                 if (fSetDBInfo.ShowDialog() == DialogResult.OK)
                 {
                     dataFound = _convertCheck.CheckDirect(fSetDBInfo.GetProgramPath());

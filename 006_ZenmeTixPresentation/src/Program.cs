@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
+using ZenmeTix.Common;
 
 namespace ZenmeTix.Presentation
 {
@@ -8,6 +11,10 @@ namespace ZenmeTix.Presentation
         [STAThread]
         static void Main()
         {
+            // One culture from the start, the one the forms switch to when they open.
+            CultureInfo culture = CultureInfo.CreateSpecificCulture(Globals.GetCulture());
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = culture;
             Application.EnableVisualStyles();
             Application.Run(new MainForm());
         }
