@@ -71,7 +71,7 @@ namespace ZenmeTix.Presentation
             txtBeschreibung.Text = scheduleItemBE.DESCRIPTION;
         }
 
-        private static void Fill<T>(ComboBox comboBox, List<T> list, string displayMember, int selectedIndex)
+        internal static void Fill<T>(ComboBox comboBox, List<T> list, string displayMember, int selectedIndex)
         {
             comboBox.DisplayMember = displayMember;
             foreach (T item in list) comboBox.Items.Add(item);

@@ -85,10 +85,10 @@ namespace ZenmeTix.Presentation
             _customerList = new CustomerDA().LoadAll();
             _customerList.Insert(0, new CustomerBE { CUSTID = string.Empty, NAME = string.Empty });
             _ressourceList = new SchedResGrpIdDA().LoadAllRessourcesForSchedule(scheduleBE.SCHEDID);
-            Fill(cmbPlanungstyp, _typesList, "TEXT", _typesList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Type));
-            Fill(cmbPlanungsstatus, _statusesList, "TEXT", _statusesList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Status));
-            Fill(cmbKunde, _customerList, "NAME", Math.Max(0, _customerList.FindIndex(p => p.CUSTID == _settings._scheduleSettings.Customer)));
-            Fill(cmbTeam, _groupsList, "TEXT", Math.Max(0, _groupsList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Group)));
+            EditScheduleItem.Fill(cmbPlanungstyp, _typesList, "TEXT", _typesList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Type));
+            EditScheduleItem.Fill(cmbPlanungsstatus, _statusesList, "TEXT", _statusesList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Status));
+            EditScheduleItem.Fill(cmbKunde, _customerList, "NAME", Math.Max(0, _customerList.FindIndex(p => p.CUSTID == _settings._scheduleSettings.Customer)));
+            EditScheduleItem.Fill(cmbTeam, _groupsList, "TEXT", Math.Max(0, _groupsList.FindIndex(p => p.SELID.ToString() == _settings._scheduleSettings.Group)));
             chkLstRessourcen.DisplayMember = "TXTFIELD1";
             foreach (RessourceBE ressourceBE in _ressourceList)
                 chkLstRessourcen.Items.Add(ressourceBE, _settings._scheduleRessources.Any(p => p.Ressource == ressourceBE.RESID));
@@ -137,13 +137,6 @@ namespace ZenmeTix.Presentation
                 if (treffer) tage.Add(tag);
             }
             return tage;
-        }
-
-        private static void Fill<T>(ComboBox comboBox, List<T> list, string displayMember, int selectedIndex)
-        {
-            comboBox.DisplayMember = displayMember;
-            foreach (T item in list) comboBox.Items.Add(item);
-            comboBox.SelectedIndex = selectedIndex;
         }
 
         private void btnSpeichern_Click(object sender, EventArgs e)

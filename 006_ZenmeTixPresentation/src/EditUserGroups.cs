@@ -349,8 +349,8 @@ namespace ZenmeTix.Presentation
                 // caller shares that instance.
                 m_UserGroupBE.GROUPNAME = txtUserGroupName.Text;
                 // The check looks at the typed name and leaves out the group being edited, so it
-                // keeps its own name; a new group (ErfassStatus 1) is checked against all groups.
-                if (!m_UserGroupDA.CheckUserGroupExists(txtUserGroupName.Text, Globals.ErfassStatus == 1 ? null : m_UserGroupBE.USRGRPID))
+                // keeps its own name; a new group has no id yet and is checked against all groups.
+                if (!m_UserGroupDA.CheckUserGroupExists(txtUserGroupName.Text, m_UserGroupBE.USRGRPID))
                 {
                     // An ErfassStatus of 1 inserts a new group, marked as not admin. Any other
                     // value updates the existing group.
