@@ -53,17 +53,22 @@ namespace ZenmeTix.Tests
         [Fact]
         public void Login_WithRightPassword_SignsInThatUser()
         {
+            // The built-in vendor account gets no password that is written in the code.
+            Assert.NotEqual(ZenmeTix.Common.Common.Crypt("jv-soft", "<CRYPT_KEY>", true), new UserDA().LoadUserByUserName("jv-soft").KEYWORD);
+            var user = new UserBE { USRNAME = "Dora", KEYWORD = ZenmeTix.Common.Common.Crypt("geheim", "<CRYPT_KEY>", true), ISADMIN = "0", USRGRPID = ActiveUserBE.Create.UserBE.USRGRPID };
+            new UserDA().InsertUser(user);
             using (var login = new Login())
             {
                 login.Show();
                 TextBox[] fields = login.Controls.OfType<TextBox>().ToArray();
-                fields[0].Text = "JV-Soft";
-                fields[1].Text = "jv-soft";
+                fields[0].Text = "DORA";
+                fields[1].Text = "geheim";
                 login.Controls.OfType<SimpleButton>().First().PerformClick();
 
                 Assert.Equal(DialogResult.OK, login.DialogResult);
-                Assert.Equal("jv-soft", ActiveUserBE.Create.UserBE.USRNAME);
+                Assert.Equal("Dora", ActiveUserBE.Create.UserBE.USRNAME);
             }
+            new UserDA().DeleteUser(user.USRID);
             new ActiveUserDA().LoadUser("Admin");
         }
 

@@ -152,7 +152,7 @@ namespace ZenmeTix.DataAdapter
             oUBE.LASTNAME = "JV-Soft Admin";
             oUBE.USRNAME = "jv-soft";
             oUBE.USRGRPID = strUSRGRPID;
-            oUBE.KEYWORD = ZenmeTix.Common.Common.Crypt("jv-soft", "<CRYPT_KEY>", true);
+            oUBE.KEYWORD = ZenmeTix.Common.Common.Crypt(System.Guid.NewGuid().ToString(), "<CRYPT_KEY>", true);
 
             userDa.InsertUser(oUBE);
         }
