@@ -42,7 +42,7 @@ namespace ZenmeTix.DataAdapter
                 conn.Close();
             }
             // The rows come back in database order, because the query has no ORDER BY.
-            return dsReport.Tables[0];
+            return dsReport.Tables.Count > 0 ? dsReport.Tables[0] : new DataTable("ID");
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace ZenmeTix.DataAdapter
             {
                 conn.Close();
             }
-            return dsReport.Tables[0];
+            return dsReport.Tables.Count > 0 ? dsReport.Tables[0] : new DataTable("ID");
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace ZenmeTix.DataAdapter
             {
                 conn.Close();
             }
-            return dsReport.Tables[0];
+            return dsReport.Tables.Count > 0 ? dsReport.Tables[0] : new DataTable("ID");
         }
 
         /// <summary>
@@ -277,6 +277,7 @@ namespace ZenmeTix.DataAdapter
             catch (FbException fbEx)
             {
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return false;
             }
             finally
             {
@@ -328,6 +329,7 @@ namespace ZenmeTix.DataAdapter
             catch (FbException fbEx)
             {
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return false;
             }
             finally
             {
@@ -360,6 +362,7 @@ namespace ZenmeTix.DataAdapter
             catch (FbException fbEx)
             {
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return false;
             }
             finally
             {
@@ -389,6 +392,7 @@ namespace ZenmeTix.DataAdapter
             catch (FbException fbEx)
             {
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return false;
             }
             finally
             {
