@@ -140,6 +140,7 @@ namespace ZenmeTix.DataAdapter
                 userBE.FIRSTNAME = "Vendor Admin";
                 userBE.LASTNAME = "Vendor Admin";
                 userBE.USRNAME = "vendor-admin";
+                userBE.USRID = System.Guid.NewGuid().ToString();
                 userBE.USRGRPID = admingroupID;
                 userBE.KEYWORD = ZenmeTix.Common.Common.Crypt("<ADMIN_PASSWORD>", "<CRYPT_KEY>", true);
                 _userDA.InsertUser(userBE);
