@@ -32,9 +32,9 @@ namespace ZenmeTix.ConvertOldData
                 // throws here and lands in the catch.
                 xmlDoc.InnerXml = settings;
 
-                // FirstChild is taken as the root. If the stored text begins with a declaration or
-                // comment, that node is used instead and no settings are read.
-                XmlNode rootelement = xmlDoc.FirstChild;
+                // The document element is taken as the root, so a leading declaration or comment
+                // is skipped.
+                XmlNode rootelement = xmlDoc.DocumentElement;
 
                 if (rootelement.HasChildNodes)
                 {
