@@ -499,6 +499,11 @@ namespace ZenmeTix.Presentation
 							_resGrpRessourceIdDA.InsertRessourceForGroup( resGrpID,resID, 0);
 						}
 					}
+					else
+					{
+						this.DialogResult = DialogResult.None;
+						return;
+					}
 
 				}
 				else if(Globals.ErfassStatus == Globals.Erfassen.Einfuegen)
