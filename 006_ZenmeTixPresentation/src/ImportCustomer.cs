@@ -194,8 +194,8 @@ namespace ZenmeTix.Presentation
                 if (strLine[i].ToString() == this.txtDelimitter.Text)
                 {
                     i++;
-                    // In the first line, two delimiters in a row add nothing to the picker, so an
-                    // empty column gets no entry.
+                    // In the first line, an empty column between two delimiters is added as an
+                    // empty entry, so later columns keep their positions in the picker.
                     if (_strField != "")
                     {
                         if (this.chkQuotes.Checked)
@@ -216,6 +216,8 @@ namespace ZenmeTix.Presentation
                         }
                         _strField = "";
                     }
+                    else
+                        repositoryItemComboBox1.Items.Add(_strField);
                 }
                 else
                 {
@@ -382,7 +384,7 @@ namespace ZenmeTix.Presentation
                                     // same order.
                                     _intRepoIndex = repositoryItemComboBox1.Items.IndexOf(this.grdMappingView.GetRowCellValue(i, this.colImportFields));
                                 }
-                                if (_intRepoIndex > -1 && (bool)this.grdMappingView.GetRowCellValue(i, this.colImport) == true)
+                                if (_intRepoIndex > -1 && _intRepoIndex < this.lstImport.Items.Count && (bool)this.grdMappingView.GetRowCellValue(i, this.colImport) == true)
                                 {
                                     _strFieldName = this.grdMappingView.GetRowCellValue(i, this.colCustomerFieldNames).ToString();
                                     // An empty birthday cell is skipped, so BIRTHDAY keeps the
