@@ -374,7 +374,10 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            SaveDockingLayout();
+            if (_intLastDock == 0)
+            {
+                SaveDockingLayout();
+            }
             if (fScheduler != null)
             {
                 fScheduler.Scheduler_FormClosing(null, null);
@@ -910,7 +913,7 @@ namespace ZenmeTix.Presentation
 
         private void btnBackstageQuit_ItemClick(object sender, BackstageViewItemEventArgs e)
         {
-            Environment.Exit(-1);
+            Close();
         }
 
         private void btnBackstageHelp_ItemClick(object sender, BackstageViewItemEventArgs e)
@@ -956,7 +959,7 @@ namespace ZenmeTix.Presentation
 
         private void btnQuit_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Environment.Exit(-1);
+            Close();
         }
 
         private void btnNewSchedule_ItemClick(object sender, ItemClickEventArgs e)
@@ -966,13 +969,25 @@ namespace ZenmeTix.Presentation
             fEditSchedule = new EditSchedule(schedule, _resSettingsBE);
             if (fEditSchedule.ShowDialog() == DialogResult.OK)
             {
-                rbcMain.SelectedPage = fScheduler.rpPlanungPlanung;
-                fScheduler.InitScheduler();
+                if (fScheduler != null)
+                {
+                    rbcMain.SelectedPage = fScheduler.rpPlanungPlanung;
+                    fScheduler.InitScheduler();
+                }
+                else
+                {
+                    CheckActiveGroup(MenueGroups.Planung, MenueItems.Planung);
+                }
             }
         }
 
         private void btnEditSchedule_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (fScheduler == null)
+            {
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1104"), 2, 1);
+                return;
+            }
             Globals.ErfassStatus = 2;
             ScheduleBE schedule = fScheduler._scheduleBE;
             fEditSchedule = new EditSchedule(schedule, _resSettingsBE);
