@@ -466,7 +466,10 @@ namespace ZenmeTix.Presentation
     public void Pin_KeyUp(object sender, KeyEventArgs e)
     {
       // These keys reach the handler even when the grid has the focus, because the window previews
-      // keys; the shortcuts skip the ribbon rights check.
+      // keys; the shortcuts follow the same rights check as the ribbon.
+      if (this._systemSettingsBE.SetGenerell.UserAccountActive == 1
+        && this._activeUserBE.UserGroupBE.USERGROUPSETTINGS.Pin.AllowEditPin == 0)
+        return;
       if (e.KeyCode == Keys.F2)
         this.btnPinNew_ItemClick(sender, null);
       else if (e.KeyCode == Keys.F3)
