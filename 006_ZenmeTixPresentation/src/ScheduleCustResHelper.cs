@@ -220,6 +220,8 @@ namespace ZenmeTix.Presentation {
 
 
       // Ressource Data
+      _schedulerForm.ressourceInfoBindingSource.DataSource = null;
+
       if (strResID == "") return;
 
       // The resource is loaded by its schedule ID string.
