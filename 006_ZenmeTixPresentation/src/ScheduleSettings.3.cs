@@ -280,9 +280,9 @@ namespace ZenmeTix.Presentation
         //</summary>
         private void grdSelectList_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
-            // Null or empty cells keep the default look, so entries saved without a colour, such
-            // as to-do or group lists, show an empty cell.
-            if (e.CellValue == null || e.CellValue.ToString() == "")
+            // Only VALUE1 holds a colour. Other columns and null or empty cells keep the default
+            // look, so entries saved without a colour, such as to-do or group lists, show an empty cell.
+            if (e.Column.FieldName != "VALUE1" || e.CellValue == null || e.CellValue.ToString() == "")
             {
                 return;
             }
@@ -290,7 +290,7 @@ namespace ZenmeTix.Presentation
             {
                 // VALUE1 stores a colour as an ARGB integer in text form, the same form that
                 // Color.ToArgb().ToString() writes when saving. For example, "-65536" gives opaque
-                // red. Any cell that does not parse, such as TEXT, throws here and is drawn as
+                // red. A VALUE1 cell that does not parse throws here and is drawn as
                 // normal by the empty catch.
                 e.Appearance.BackColor = Color.FromArgb(Convert.ToInt32(e.CellValue.ToString()));
                 // The text is blanked only after the colour is applied, so a cell that holds a
@@ -654,6 +654,7 @@ namespace ZenmeTix.Presentation
             bool first = false;
             bool second = false;
             bool third = false;
+            bool hasInvalidRange = false;
 
             // Assigned resources are counted only in group mode. In any other mode the flag stays
             // false, and msg1084 is shown before the times are checked.
@@ -694,6 +695,7 @@ namespace ZenmeTix.Presentation
                         else
                         {
                             first = false;
+                            hasInvalidRange = true;
                         }
                     }
                     if (drMaTag["VON2"].ToString().Length > 0 && drMaTag["BIS2"].ToString().Length > 0)
@@ -705,6 +707,7 @@ namespace ZenmeTix.Presentation
                         else
                         {
                             second = false;
+                            hasInvalidRange = true;
                         }
                     }
                     if (drMaTag["VON3"].ToString().Length > 0 && drMaTag["BIS3"].ToString().Length > 0)
@@ -716,12 +719,13 @@ namespace ZenmeTix.Presentation
                         else
                         {
                             third = false;
+                            hasInvalidRange = true;
                         }
                     }
 
-                    // isValid is reassigned on every non-null row, so the value returned is the
-                    // one the last such row produces.
-                    if (first || second || third)
+                    // isValid becomes true once any row has a valid slot, and stays false once any
+                    // filled slot has a start that is not earlier than its end.
+                    if (!hasInvalidRange && (isValid || first || second || third))
                     {
                         isValid = true;
                     }
