@@ -154,183 +154,184 @@ namespace ZenmeTix.Presentation
 
         private void FillRessourceMappingBE()
         {
-            var mappingRecord = (MappingRecord)grdMappingView.GetRow(0);
+            var mappingRecords = (MappingRecord[])grdMapping.DataSource;
+            var mappingRecord = mappingRecords[0];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD1 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD1 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(1);
+            mappingRecord = mappingRecords[1];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD2 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD2 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(2);
+            mappingRecord = mappingRecords[2];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD3 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD3 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(3);
+            mappingRecord = mappingRecords[3];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD4 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD4 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(4);
+            mappingRecord = mappingRecords[4];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD5 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD5 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(5);
+            mappingRecord = mappingRecords[5];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD6 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD6 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(6);
+            mappingRecord = mappingRecords[6];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD7 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD7 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(7);
+            mappingRecord = mappingRecords[7];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD8 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD8 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(8);
+            mappingRecord = mappingRecords[8];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD9 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD9 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(9);
+            mappingRecord = mappingRecords[9];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD10 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD10 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(10);
+            mappingRecord = mappingRecords[10];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD11 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD11 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(11);
+            mappingRecord = mappingRecords[11];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD12 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD12 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(12);
+            mappingRecord = mappingRecords[12];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD13 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD13 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(13);
+            mappingRecord = mappingRecords[13];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD14 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD14 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(14);
+            mappingRecord = mappingRecords[14];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD15 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD15 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(15);
+            mappingRecord = mappingRecords[15];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD16 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD16 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(16);
+            mappingRecord = mappingRecords[16];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD17 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD17 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(17);
+            mappingRecord = mappingRecords[17];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD18 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD18 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(18);
+            mappingRecord = mappingRecords[18];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD19 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD19 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(19);
+            mappingRecord = mappingRecords[19];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD20 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD20 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(20);
+            mappingRecord = mappingRecords[20];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD21 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD21 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(21);
+            mappingRecord = mappingRecords[21];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD22 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD22 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(22);
+            mappingRecord = mappingRecords[22];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD23 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD23 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(23);
+            mappingRecord = mappingRecords[23];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD24 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD24 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(24);
+            mappingRecord = mappingRecords[24];
             _resSettingsBE.RessourceMapping.MAPTXTFIELD25 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWTXTFIELD25 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(25);
+            mappingRecord = mappingRecords[25];
             _resSettingsBE.RessourceMapping.MAPDTFIELD1 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDTFIELD1 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(26);
+            mappingRecord = mappingRecords[26];
             _resSettingsBE.RessourceMapping.MAPDTFIELD2 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDTFIELD2 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(27);
+            mappingRecord = mappingRecords[27];
             _resSettingsBE.RessourceMapping.MAPDTFIELD3 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDTFIELD3 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(28);
+            mappingRecord = mappingRecords[28];
             _resSettingsBE.RessourceMapping.MAPDTFIELD4 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDTFIELD4 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(29);
+            mappingRecord = mappingRecords[29];
             _resSettingsBE.RessourceMapping.MAPDTFIELD5 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDTFIELD5 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(30);
+            mappingRecord = mappingRecords[30];
             _resSettingsBE.RessourceMapping.MAPDBLFIELD1 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDBLFIELD1 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(31);
+            mappingRecord = mappingRecords[31];
             _resSettingsBE.RessourceMapping.MAPDBLFIELD2 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDBLFIELD2 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(32);
+            mappingRecord = mappingRecords[32];
             _resSettingsBE.RessourceMapping.MAPDBLFIELD3 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDBLFIELD3 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(33);
+            mappingRecord = mappingRecords[33];
             _resSettingsBE.RessourceMapping.MAPDBLFIELD4 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDBLFIELD4 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(34);
+            mappingRecord = mappingRecords[34];
             _resSettingsBE.RessourceMapping.MAPDBLFIELD5 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWDBLFIELD5 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(35);
+            mappingRecord = mappingRecords[35];
             _resSettingsBE.RessourceMapping.MAPINTFIELD1 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWINTFIELD1 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(36);
+            mappingRecord = mappingRecords[36];
             _resSettingsBE.RessourceMapping.MAPINTFIELD2 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWINTFIELD2 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(37);
+            mappingRecord = mappingRecords[37];
             _resSettingsBE.RessourceMapping.MAPINTFIELD3 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWINTFIELD3 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(38);
+            mappingRecord = mappingRecords[38];
             _resSettingsBE.RessourceMapping.MAPINTFIELD4 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWINTFIELD4 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(39);
+            mappingRecord = mappingRecords[39];
             _resSettingsBE.RessourceMapping.MAPINTFIELD5 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWINTFIELD5 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(40);
+            mappingRecord = mappingRecords[40];
             _resSettingsBE.RessourceMapping.MAPBLNFIELD1 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWBLNFIELD1 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(41);
+            mappingRecord = mappingRecords[41];
             _resSettingsBE.RessourceMapping.MAPBLNFIELD2 = Convert.ToString(mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWBLNFIELD2 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(42);
+            mappingRecord = mappingRecords[42];
             _resSettingsBE.RessourceMapping.MAPBLNFIELD3 = Convert.ToString( mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWBLNFIELD3 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(43);
+            mappingRecord = mappingRecords[43];
             _resSettingsBE.RessourceMapping.MAPBLNFIELD4 = Convert.ToString( mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWBLNFIELD4 = Convert.ToBoolean(mappingRecord.Show);
 
-            mappingRecord = (MappingRecord)grdMappingView.GetRow(44);
+            mappingRecord = mappingRecords[44];
             _resSettingsBE.RessourceMapping.MAPBLNFIELD5 = Convert.ToString( mappingRecord.MappingLabel);
             _resSettingsBE.RessourceMapping.SHOWBLNFIELD5 = Convert.ToBoolean(mappingRecord.Show);
 
