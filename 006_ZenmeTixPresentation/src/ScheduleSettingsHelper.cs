@@ -418,6 +418,10 @@ namespace ZenmeTix.Presentation
             {
                 scheduleBE.SETTINGSBE.ActiveScheduleGlobal.ScheduleGroupBy = 0;
             }
+            else if (this._schedulerForm.scScheduler.GroupType == SchedulerGroupType.None)
+            {
+                scheduleBE.SETTINGSBE.ActiveScheduleGlobal.ScheduleGroupBy = 2;
+            }
             else
             {
                 scheduleBE.SETTINGSBE.ActiveScheduleGlobal.ScheduleGroupBy = 1;
