@@ -120,9 +120,9 @@ namespace ZenmeTix.Presentation
 
                         // When the stored status key is not a known SELID, it is treated as a list
                         // index and replaced by the SELID at that position. An index outside the
-                        // list throws, and the catch below then skips saving every remaining
-                        // changed entry.
-                        if (!(from p in _statusesList where p.SELID == statusId select p).ToList().Any())
+                        // list keeps its stored key, so the entry is still saved.
+                        if (!(from p in _statusesList where p.SELID == statusId select p).ToList().Any()
+                            && statusId >= 0 && statusId < _statusesList.Count())
                         {
                             SelectListBE status = _statusesList[statusId];
                             apt.StatusKey = status.SELID;
@@ -130,7 +130,8 @@ namespace ZenmeTix.Presentation
 
                         // Same rule for the label key: an unknown value is read as an index into
                         // the type list and swapped for that entry's SELID.
-                        if (!(from p in _typesList where p.SELID == labelKey select p).ToList().Any())
+                        if (!(from p in _typesList where p.SELID == labelKey select p).ToList().Any()
+                            && labelKey >= 0 && labelKey < _typesList.Count())
                         {
                             SelectListBE type = _typesList[labelKey];
                             apt.LabelKey = Convert.ToInt32(type.SELID);
