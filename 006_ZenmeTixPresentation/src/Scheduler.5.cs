@@ -168,6 +168,11 @@ namespace ZenmeTix.Presentation
                 // Closing the day popup after a change also switches to the day view so the new
                 // options are seen at once.
                 scScheduler.ActiveViewType = SchedulerViewType.Day;
+                // A null row height keeps the current value instead of converting null.
+                if (btnZeilenhoeheTag.EditValue != null)
+                {
+                    scScheduler.Views.DayView.RowHeight = Convert.ToInt32(btnZeilenhoeheTag.EditValue);
+                }
                 scScheduler.Views.DayView.ShowWorkTimeOnly = btnNurArbeitszeitTag.Checked;
                 scScheduler.Views.DayView.DateTimeScrollbarVisible = btnDatumZeitRollbalkenTag.Checked;
                 // Only the first time ruler is changed; a view without a ruler would make this
@@ -468,7 +473,7 @@ namespace ZenmeTix.Presentation
                 {
                     this.scScheduler.Print(this.scScheduler.PrintStyles[SchedulerPrintStyleKind.Daily]);
                 }
-                else if (this.scScheduler.ActiveViewType == SchedulerViewType.Week)
+                else if (this.scScheduler.ActiveViewType == SchedulerViewType.Week || this.scScheduler.ActiveViewType == SchedulerViewType.WorkWeek)
                 {
                     this.scScheduler.Print(this.scScheduler.PrintStyles[SchedulerPrintStyleKind.Weekly]);
                 }
@@ -505,7 +510,7 @@ namespace ZenmeTix.Presentation
                 {
                     this.scScheduler.ShowPrintPreview(this.scScheduler.PrintStyles[SchedulerPrintStyleKind.Daily]);
                 }
-                else if (this.scScheduler.ActiveViewType == SchedulerViewType.Week)
+                else if (this.scScheduler.ActiveViewType == SchedulerViewType.Week || this.scScheduler.ActiveViewType == SchedulerViewType.WorkWeek)
                 {
                     this.scScheduler.ShowPrintPreview(this.scScheduler.PrintStyles[SchedulerPrintStyleKind.Weekly]);
                 }
