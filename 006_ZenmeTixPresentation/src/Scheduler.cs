@@ -433,6 +433,10 @@ namespace ZenmeTix.Presentation
         {
             //Laden
             GetSchedule();
+            if (_scheduleBE == null)
+            {
+                return;
+            }
             CheckRessources();
             _scheduleSettingsHelper.SetStatuses(_scheduleBE);
             _scheduleSettingsHelper.SetTypes(_scheduleBE);
@@ -522,10 +526,12 @@ namespace ZenmeTix.Presentation
             }
 
             // The loaded schedule's ID and name are copied back into the user settings so it opens
-            // again next time. This dereferences _scheduleBE, so it depends on the load above
-            // having returned an object.
-            _activeUserBE.UserSettingsBE.UsrGenerell.LastScheduleID = _scheduleBE.SCHEDID;
-            _activeUserBE.UserSettingsBE.UsrGenerell.LastScheduleName = _scheduleBE.NAME;
+            // again next time. This is skipped when the load above returned no object.
+            if (_scheduleBE != null)
+            {
+                _activeUserBE.UserSettingsBE.UsrGenerell.LastScheduleID = _scheduleBE.SCHEDID;
+                _activeUserBE.UserSettingsBE.UsrGenerell.LastScheduleName = _scheduleBE.NAME;
+            }
         }
 
         private void GetData()
