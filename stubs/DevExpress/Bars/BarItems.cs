@@ -28,6 +28,7 @@ namespace DevExpress.XtraBars
     {
         public BarShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
+        public bool IsExist { get { return Key != Keys.None; } }
     }
 
     public class BarItemImageOptions

@@ -24,7 +24,23 @@ namespace DevExpress.XtraBars
         public BarItems Items { get; }
         public List<Bar> Bars { get; } = new List<Bar>();
         public BarDockControls DockControls { get; }
-        public Control Form { get; set; }
+        private Control _form;
+
+        /// <summary>The form whose key presses start the items' shortcuts (keys typed in its controls need its KeyPreview).</summary>
+        public Control Form
+        {
+            get { return _form; }
+            set { _form = value; if (value != null) value.KeyDown += Form_KeyDown; }
+        }
+
+        private void Form_KeyDown(object sender, KeyEventArgs e)
+        {
+            foreach (BarItem item in Items.Where(i => i.Enabled && i.ItemShortcut != null && i.ItemShortcut.Key == e.KeyData).ToList())
+            {
+                e.Handled = true;
+                item.OnClick(null);
+            }
+        }
         public Bar MainMenu { get; set; }
         public int MaxItemId { get; set; }
         public bool AllowCustomization { get; set; }
