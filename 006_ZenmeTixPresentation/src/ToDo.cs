@@ -376,8 +376,11 @@ namespace ZenmeTix.Presentation
         public void ToDo_KeyUp(object sender, KeyEventArgs e)
         {
             // F2, F3 and F4 reach this form because KeyPreview is enabled. They call the button
-            // handlers directly, so they bypass the ribbon group visibility that CheckUserRights
-            // sets.
+            // handlers directly, so they apply the same group right that CheckUserRights uses
+            // for the ribbon group visibility.
+            if (_systemSettingsBE.SetGenerell.UserAccountActive == 1 &&
+                _activeUserBE.UserGroupBE.USERGROUPSETTINGS.ToDo.AllowEditToDo == 0) return;
+
             if (e.KeyCode == Keys.F2)
             {
                 this.btnToDoNew_ItemClick(sender, null);
