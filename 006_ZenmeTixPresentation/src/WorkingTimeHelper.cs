@@ -403,9 +403,9 @@ namespace ZenmeTix.Presentation
                     }
 
                     // When the weekday is inactive, or none of its three ranges is set, the
-                    // appointment counts as valid straight away. Returning here also skips the
-                    // holiday check below, so a holiday falling on such a day is not reported.
-                    if (outerMorningTime == null && outerMiddayTime == null && outerEveningTime == null) return true;
+                    // appointment counts as valid straight away, unless the holiday rule below
+                    // rejects it, which is applied here before returning.
+                    if (outerMorningTime == null && outerMiddayTime == null && outerEveningTime == null) return scheduleBE.SETTINGSBE.ActiveScheduleGlobal.AllowEditScheduleItemOnHoliday || !holidaysList.Any(p => p.DATEPERIOD == dtStartTime.Date);
 
 
                     // Überprüft ob der Termin in einen einstellbaren Vor-/Nachmittag sowie Mittag fällt
