@@ -40,7 +40,7 @@ namespace ZenmeTix.ConvertOldData
                     xmlDoc.CreateXmlDeclaration("1.0", "utf-16", null);
                     xmlDoc.InnerXml = scheduleBE.SETTINGS;
 
-                    XmlNode rootelement = xmlDoc.FirstChild;
+                    XmlNode rootelement = xmlDoc.DocumentElement;
 
                     if (rootelement.HasChildNodes)
                     {

@@ -25,10 +25,9 @@ namespace ZenmeTix.ConvertOldData
                 // Parsing replaces the whole document, so the declaration created above is never
                 // attached; the settings string alone decides the content.
                 doc.InnerXml = settings;
-                // FirstChild is taken as the root of the settings. If the stored string begins
-                // with an XML declaration or a comment, that node has no children and no flag is
-                // read.
-                XmlNode docNode = doc.FirstChild;
+                // The document element is taken as the root of the settings, so a leading XML
+                // declaration or comment is skipped.
+                XmlNode docNode = doc.DocumentElement;
                 if (docNode.HasChildNodes)
                 {
                     // Each child of the root must be an element; a comment, text or whitespace

@@ -33,10 +33,9 @@ namespace ZenmeTix.ConvertOldData
                 // Assigning InnerXml parses the whole text. Malformed XML throws an XmlException
                 // here, and the caller gets it.
                 document.InnerXml = strSettings;
-                // The settings must begin directly with their root element. If an XML declaration,
-                // comment or whitespace node comes first, FirstChild is that node. It has no child
-                // elements, so nothing is read and the entity comes back unchanged.
-                XmlNode firstChild = document.FirstChild;
+                // The document element is the root of the settings, so a leading XML declaration,
+                // comment or whitespace node is skipped.
+                XmlNode firstChild = document.DocumentElement;
                 // A root with no children leaves every property untouched.
                 if (firstChild.HasChildNodes)
                 {
@@ -467,9 +466,8 @@ namespace ZenmeTix.ConvertOldData
                 // An empty or null string, or text that is not well formed, throws here. The catch
                 // below then hands back the entity untouched.
                 document.InnerXml = strSettings;
-                // As in GetMappings, the root element must be the first node. A leading
-                // declaration or comment means no values are read and no error is raised.
-                XmlNode firstChild = document.FirstChild;
+                // As in GetMappings, the document element is the root.
+                XmlNode firstChild = document.DocumentElement;
                 if (firstChild.HasChildNodes)
                 {
                     // A non-element node directly under the root, or inside any section, throws
