@@ -397,10 +397,13 @@ namespace ZenmeTix.Presentation
         #region Keyevents
 
         /// <summary>
-        /// F2 neu, F3 ändern, F4 löschen (wie Pin und ToDo).
+        /// F2 neu, F3 ändern, F4 löschen (wie Pin und ToDo), mit demselben Recht wie die Ribbon-Gruppe.
         /// </summary>
         public void Customer_KeyUp(object sender, KeyEventArgs e)
         {
+            if (this._systemSettingsBE.SetGenerell.UserAccountActive == 1
+                && this._activeUserBE.UserGroupBE.USERGROUPSETTINGS.Customer.AllowEditCustomer == 0)
+                return;
             if (e.KeyCode == Keys.F2)
                 this.btnCustomerNew_ItemClick(sender, null);
             else if (e.KeyCode == Keys.F3)
