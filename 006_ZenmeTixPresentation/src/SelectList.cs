@@ -217,17 +217,18 @@ namespace ZenmeTix.Presentation
 
         private void grdSelectList_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
-            // Empty cells keep their default look and skip the colour attempt.
-            if (e.CellValue.ToString() == "")
+            // Only VALUE1 holds a colour. Other columns and empty cells keep their default look
+            // and skip the colour attempt.
+            if (e.Column.FieldName != "VALUE1" || e.CellValue.ToString() == "")
             {
                 return;
             }
             // Color Auswahlliste
             try
             {
-                // Any cell in any column whose value converts to Int32 is drawn as that ARGB
-                // colour with its text blanked. For example "-65536" paints opaque red. Values
-                // that fail conversion keep normal drawing, and the exception is swallowed.
+                // A VALUE1 cell that converts to Int32 is drawn as that ARGB colour with its text
+                // blanked. For example "-65536" paints opaque red. Values that fail conversion
+                // keep normal drawing, and the exception is swallowed.
                 e.Appearance.BackColor = Color.FromArgb(Convert.ToInt32(e.CellValue.ToString()));
                 e.DisplayText = "";
             }
