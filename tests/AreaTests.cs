@@ -115,6 +115,16 @@ namespace ZenmeTix.Tests
         }
 
         [Fact]
+        public void ImportCustomer_AnEmptyHeaderColumnAndAShortLine_KeepTheColumnsInPlace()
+        {
+            string file = Path.Combine(_db.Folder, "kunden.csv");
+            File.WriteAllText(file, "Name;;Telefon\nSüd GmbH;x;0351 7\nKurz AG\n");
+            Import(file);
+            Assert.Contains(new CustomerDA().LoadAll(), c => c.NAME == "Süd GmbH" && string.IsNullOrEmpty(c.NAME2) && c.NAME3 == "0351 7");
+            Assert.Contains(new CustomerDA().LoadAll(), c => c.NAME == "Kurz AG" && string.IsNullOrEmpty(c.NAME3));
+        }
+
+        [Fact]
         public void ImportCustomer_ATickedRowWithItsFileColumnCleared_ImportsNothing()
         {
             string file = Path.Combine(_db.Folder, "kunden.csv");

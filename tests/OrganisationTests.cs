@@ -30,7 +30,7 @@ namespace ZenmeTix.Tests
         private static void Call(object form, string name, params object[] args) =>
             form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
 
-        private static MainForm MainFormBehindTheLicenceCheck()
+        internal static MainForm MainFormBehindTheLicenceCheck()
         {
             var form = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
             typeof(RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(form, null);
@@ -65,13 +65,21 @@ namespace ZenmeTix.Tests
             var toDoDA = new ToDoDA();
             toDoDA.InsertToDo(new ToDoBE { CAPTION = "Erste", DUE = DateTime.Today });
             toDoDA.InsertToDo(new ToDoBE { CAPTION = "Zweite", DUE = DateTime.Today });
-            using (var area = new ToDo(ActiveUserBE.Create, new SystemSettingsBE(), MainFormBehindTheLicenceCheck()))
+            var settings = new SystemSettingsBE();
+            settings.SetGenerell.UserAccountActive = 1;
+            UserGroupSettingsBE rights = ActiveUserBE.Create.UserGroupBE.USERGROUPSETTINGS;
+            rights.ToDo.AllowEditToDo = 0;
+            using (var area = new ToDo(ActiveUserBE.Create, settings, MainFormBehindTheLicenceCheck()))
             {
                 area.Show();
                 var view = Field<GridView>(area, "grdToDoView");
                 view.FocusedRowHandle = view.RowCount - 1;
                 var last = (ToDoBE)view.GetFocusedRow();
 
+                // Without the edit right, F4 deletes nothing, as the hidden ribbon group does.
+                area.ToDo_KeyUp(null, new KeyEventArgs(Keys.F4));
+                Assert.NotNull(toDoDA.LoadToDoByID(last.TODOID));
+                rights.ToDo.AllowEditToDo = 1;
                 Call(area, "btnToDoDelete_ItemClick", null, null);
                 Assert.DoesNotContain(Field<System.Collections.Generic.List<ToDoBE>>(area, "_toDoList"), t => t.TODOID == last.TODOID);
                 Assert.Null(toDoDA.LoadToDoByID(last.TODOID));
@@ -86,6 +94,7 @@ namespace ZenmeTix.Tests
             var selectListDA = new SelectListDA();
             selectListDA.InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Einkauf", SCHEDID = "" });
             selectListDA.InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Vertrieb", SCHEDID = "" });
+            selectListDA.InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Lager", SCHEDID = "" });
             using (var dialog = new SelectList(area, ""))
             {
                 dialog.Show();
@@ -97,6 +106,13 @@ namespace ZenmeTix.Tests
                 Call(dialog, "btnLoeschen_ItemClick", null, null);
                 Assert.Equal(count - 1, view.RowCount);
                 Assert.DoesNotContain(selectListDA.LoadSelectListByID(area, ""), e => e.SELID == last.SELID);
+
+                // F4 pressed once: the bar shortcut sees the key going down, the dialog's KeyUp sees it
+                // coming up; one entry is deleted.
+                var f4 = new KeyEventArgs(Keys.F4);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { f4 });
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { f4 });
+                Assert.Equal(count - 2, view.RowCount);
             }
         }
 

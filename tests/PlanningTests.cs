@@ -90,9 +90,10 @@ namespace ZenmeTix.Tests
             new ScheduleSettingsHelper(scheduler).SetTypes(schedule);
             DateTime monday = new DateTime(2031, 3, 10);
             Globals.ErfassStatus = 1;
-            DialogResult Edit(int hour, List<EventsAndVacationsBE> holidays)
+            DialogResult Edit(int hour, List<EventsAndVacationsBE> holidays, DateTime? day = null)
             {
-                var item = new ScheduleItemBE { CAPTION = "Ölwechsel", RESID = ressource.RESSCHEDID, STARTDATE = monday.AddHours(hour), ENDDATE = monday.AddHours(hour + 1) };
+                DateTime date = day ?? monday;
+                var item = new ScheduleItemBE { CAPTION = "Ölwechsel", RESID = ressource.RESSCHEDID, STARTDATE = date.AddHours(hour), ENDDATE = date.AddHours(hour + 1) };
                 var dialog = new EditScheduleItem(item, scheduler.scScheduler, new RessourceGroupBE(), schedule, _db.DefaultResSettings, scheduler, holidays);
                 dialog.cmbPlanungstyp.SelectedIndex = schedule.SETTINGSBE.ActiveScheduleGlobal.LastScheduleItemType;
                 return Save(dialog);
@@ -105,7 +106,31 @@ namespace ZenmeTix.Tests
 
             Assert.Equal(DialogResult.None, Edit(14, new List<EventsAndVacationsBE>()));
             Assert.Equal(DialogResult.None, Edit(10, new List<EventsAndVacationsBE> { new EventsAndVacationsBE { DATEPERIOD = monday } }));
+            // A holiday on a day without working times (Tuesday) is refused as well.
+            Assert.Equal(DialogResult.None, Edit(10, new List<EventsAndVacationsBE> { new EventsAndVacationsBE { DATEPERIOD = monday.AddDays(1) } }, monday.AddDays(1)));
             Assert.Single(new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID));
+        }
+
+        [Fact]
+        public void Scheduler_WhoseLastScheduleWasDeleted_OpensTheBackstageInsteadOfFailing()
+        {
+            UserSettingsBE.UserGenerell user = ActiveUserBE.Create.UserSettingsBE.UsrGenerell;
+            string last = user.LastScheduleID;
+            user.LastScheduleID = Guid.NewGuid().ToString();
+            try
+            {
+                MainForm main = OrganisationTests.MainFormBehindTheLicenceCheck();
+                typeof(MainForm).GetField("_scheduleDA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, new ScheduleDA());
+                var scheduler = new Scheduler(ActiveUserBE.Create, new SystemDA().LoadGlobalSettings(), main, _db.DefaultResSettings);
+                scheduler.InitScheduler();
+                Assert.Null(scheduler._scheduleBE);
+                // The backstage is shown with the schedules to choose from.
+                Assert.NotNull(Field<DevExpress.XtraGrid.GridControl>(main, "grdSelectSchedule").DataSource);
+            }
+            finally
+            {
+                user.LastScheduleID = last;
+            }
         }
 
         [Fact]
