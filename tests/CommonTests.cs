@@ -10,7 +10,7 @@ namespace ZenmeTix.Tests
         public void ResourceHandler_GivesGermanTextAndKeyForUnknownKey()
         {
             Assert.Equal("Möchten Sie den ausgewählten Eintrag wirklich löschen?", JVHelper.ResourceHandler.GetMessage("msg1003"));
-            Assert.Equal("Heute", TalsaLia.ResourceHandler.GetString("today"));
+            Assert.Equal("Heute", JVHelper.ResourceHandler.GetString("today"));
             Assert.Equal("Länder", new ResourceHandler(typeof(ResourceHandler), "Common.Resources").GetString("LabelCustCountry"));
             Assert.Equal("gibtEsNicht", JVHelper.ResourceHandler.GetString("gibtEsNicht"));
         }

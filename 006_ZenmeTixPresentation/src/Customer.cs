@@ -310,7 +310,7 @@ namespace ZenmeTix.Presentation
                 return;
 
             if (this._activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1
-                && TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1003"), 3, 4) != DialogResult.OK)
+                && JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4) != DialogResult.OK)
                 return;
 
             this._customerDA.DeleteCustomer(customerBE.CUSTID);

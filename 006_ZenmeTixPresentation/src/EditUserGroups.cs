@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 using ZenmeTix.Common;
 using ZenmeTix.DataAdapter;
 using ZenmeTix.BusinessEntities;
-using ResourceHandler = ZenmeTix.Common.TalsaLia.ResourceHandler;
+using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 
 namespace ZenmeTix.Presentation
 {
@@ -369,7 +369,7 @@ namespace ZenmeTix.Presentation
                 }
                 else
                 {
-                    TalsaLia.ShowMessageDialog(ResourceHandler.GetMessage("msg1106"), 4, 1);
+                    JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1106"), 4, 1);
                     // None keeps the dialog open so the user can change the name.
                     DialogResult = DialogResult.None;
                 }

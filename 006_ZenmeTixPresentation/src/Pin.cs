@@ -396,7 +396,7 @@ namespace ZenmeTix.Presentation
         if (this._activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
         {
           if (
-            TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1003"), 3, 4)
+            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4)
             == DialogResult.OK)
           {
             // Löschen aus der DB

@@ -3,7 +3,7 @@ using ZenmeTix.Common;
 using ZenmeTix.DataAdapter;
 using System;
 using System.Linq;
-using ResourceHandler = ZenmeTix.Common.TalsaLia.ResourceHandler;
+using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 
 namespace ZenmeTix.Presentation
 {
@@ -688,21 +688,21 @@ namespace ZenmeTix.Presentation
             {
                 //// Sichere globale Einstellungen  
                 SaveGlobalSettings();
-                TalsaLia.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
+                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
             }
             //// Speichere Plan-Einstellungen für den aktuellen Plan  
             if (rgArea.SelectedIndex == 1)
             {
                 //// Sichere Einstellungen aktueller Plan  
                 SaveSchedulerSettings();
-                TalsaLia.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
+                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
             }
             //// Speichere Ressourcen-Einstellungen für aktuellen Plan  
             if (rgArea.SelectedIndex == 2 && CheckAtLeastOneSelected())
             {
                 //// Sichere Einstellungen für aktuellen Plan und aktuelle Ressource  
                 SaveResourceSettings();
-                TalsaLia.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
+                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
             }
         }
 

@@ -9,7 +9,7 @@ using DevExpress.XtraScheduler.Printing;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using ZenmeTix.BusinessEntities;
-using ResourceHandler = ZenmeTix.Common.TalsaLia.ResourceHandler;
+using ResourceHandler = ZenmeTix.Common.JVHelper.ResourceHandler;
 
 namespace ZenmeTix.Presentation
 {

@@ -262,7 +262,7 @@ namespace ZenmeTix.Presentation
                     }
                     else
                     {
-                        e.DisplayText = Common.TalsaLia.ResourceHandler.GetString("wholeday");
+                        e.DisplayText = Common.JVHelper.ResourceHandler.GetString("wholeday");
                     }
                 }
                 else if (e.Column.Name == "grdColumnType")
@@ -333,15 +333,15 @@ namespace ZenmeTix.Presentation
                 {
                     // The result reads "<label>: <short date>", for example the "tomorrow"
                     // resource text followed by the date of today+1.
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("today"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("today"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
                 }
                 else if (grdDate.ToShortDateString() == DateTime.Today.AddDays(1).ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("tomorrow"), (Convert.ToDateTime((rowInfo.EditValue).ToString())).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("tomorrow"), (Convert.ToDateTime((rowInfo.EditValue).ToString())).ToShortDateString());
                 }
                 else if (grdDate.ToShortDateString() == DateTime.Today.AddDays(2).ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("dayaftertomorrow"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("dayaftertomorrow"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
                 }
             }
             catch
@@ -378,7 +378,7 @@ namespace ZenmeTix.Presentation
                             // from the hit kind and the row handle, so it changes when the mouse
                             // moves to another row.
                             object o = hitInfo.HitTest + hitInfo.RowHandle;
-                            string s = string.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("ScheduleState"), templist.ElementAt(0).TEXT);
+                            string s = string.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("ScheduleState"), templist.ElementAt(0).TEXT);
 
                             info = new DevExpress.Utils.ToolTipControlInfo(o, s);
                         }
@@ -392,7 +392,7 @@ namespace ZenmeTix.Presentation
                         if (templist.Count() == 1)
                         {
                             object o = hitInfo.HitTest + hitInfo.RowHandle;
-                            string s = string.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("ScheduleType"), templist.ElementAt(0).TEXT);
+                            string s = string.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("ScheduleType"), templist.ElementAt(0).TEXT);
 
                             info = new DevExpress.Utils.ToolTipControlInfo(o, s);
                         }
@@ -416,7 +416,7 @@ namespace ZenmeTix.Presentation
                         if (templist.Count() == 1)
                         {
                             object o = hitInfo.HitTest + hitInfo.RowHandle;
-                            string s = string.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("ToDoType"), templist.ElementAt(0).TEXT);
+                            string s = string.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("ToDoType"), templist.ElementAt(0).TEXT);
 
                             info = new DevExpress.Utils.ToolTipControlInfo(o, s);
                         }
@@ -430,7 +430,7 @@ namespace ZenmeTix.Presentation
                         if (templist.Count() == 1)
                         {
                             object o = hitInfo.HitTest + hitInfo.RowHandle;
-                            string s = string.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("ToDoPrio"), templist.ElementAt(0).TEXT);
+                            string s = string.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("ToDoPrio"), templist.ElementAt(0).TEXT);
 
                             info = new DevExpress.Utils.ToolTipControlInfo(o, s);
                         }
@@ -455,7 +455,7 @@ namespace ZenmeTix.Presentation
                         if (templist.Count() == 1)
                         {
                             object o = hitInfo.HitTest + hitInfo.RowHandle;
-                            string s = string.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("PinType"), templist.ElementAt(0).TEXT);
+                            string s = string.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("PinType"), templist.ElementAt(0).TEXT);
 
                             info = new DevExpress.Utils.ToolTipControlInfo(o, s);
                         }
@@ -547,15 +547,15 @@ namespace ZenmeTix.Presentation
                 DateTime grdDate = (DateTime)rowInfo.EditValue;
                 if (grdDate.ToShortDateString() == DateTime.Today.ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("today"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("today"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
                 }
                 else if (grdDate.ToShortDateString() == DateTime.Today.AddDays(1).ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("tomorrow"), (Convert.ToDateTime((rowInfo.EditValue).ToString())).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("tomorrow"), (Convert.ToDateTime((rowInfo.EditValue).ToString())).ToShortDateString());
                 }
                 else if (grdDate.ToShortDateString() == DateTime.Today.AddDays(2).ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("dayaftertomorrow"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("dayaftertomorrow"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
                 }
             }
             catch
@@ -624,15 +624,15 @@ namespace ZenmeTix.Presentation
                 DateTime grdDate = (DateTime)rowInfo.EditValue;
                 if (grdDate.ToShortDateString() == DateTime.Today.ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("today"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("today"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
                 }
                 else if (grdDate.ToShortDateString() == DateTime.Today.AddDays(1).ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("tomorrow"), (Convert.ToDateTime((rowInfo.EditValue).ToString())).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("tomorrow"), (Convert.ToDateTime((rowInfo.EditValue).ToString())).ToShortDateString());
                 }
                 else if (grdDate.ToShortDateString() == DateTime.Today.AddDays(2).ToShortDateString())
                 {
-                    rowInfo.GroupText = String.Format("{0}: {1}", Common.TalsaLia.ResourceHandler.GetString("dayaftertomorrow"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
+                    rowInfo.GroupText = String.Format("{0}: {1}", Common.JVHelper.ResourceHandler.GetString("dayaftertomorrow"), Convert.ToDateTime((rowInfo.EditValue).ToString()).ToShortDateString());
                 }
             }
             catch

@@ -173,8 +173,8 @@ namespace ZenmeTix.Presentation
             // away.
             if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
             {
-                if (TalsaLia.ShowMessageDialog(
-                         TalsaLia.ResourceHandler.GetMessage("msg1003"),
+                if (JVHelper.ShowMessageDialog(
+                         JVHelper.ResourceHandler.GetMessage("msg1003"),
                          3, 4) ==
                      DialogResult.OK)
                 {

@@ -33,11 +33,4 @@ namespace ZenmeTix.Common
             }
         }
     }
-
-    /// <summary>
-    /// Second name of JVHelper.
-    /// </summary>
-    public class TalsaLia : JVHelper
-    {
-    }
 }
