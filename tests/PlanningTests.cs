@@ -61,7 +61,7 @@ namespace ZenmeTix.Tests
         [Fact]
         public void EditSchedule_New_StoresScheduleWithResSettings_AndMakesItTheLastOne()
         {
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             var schedule = new ScheduleBE();
             var dialog = new EditSchedule(schedule, _db.DefaultResSettings);
             dialog.Controls.OfType<TextEdit>().First().Text = "Werkstatt Nord";
@@ -89,7 +89,7 @@ namespace ZenmeTix.Tests
             new ScheduleSettingsHelper(scheduler).SetStatuses(schedule);
             new ScheduleSettingsHelper(scheduler).SetTypes(schedule);
             DateTime monday = new DateTime(2031, 3, 10);
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             DialogResult Edit(int hour, List<EventsAndVacationsBE> holidays, DateTime? day = null)
             {
                 DateTime date = day ?? monday;
@@ -142,7 +142,7 @@ namespace ZenmeTix.Tests
             var scheduler = new Scheduler(ActiveUserBE.Create, new SystemDA().LoadGlobalSettings(), null, _db.DefaultResSettings);
             new ScheduleSettingsHelper(scheduler).SetTeam();
             DateTime monday = new DateTime(2031, 3, 10);
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             var item = new ScheduleItemBE { CAPTION = "Inspektion", RESID = ressource.RESSCHEDID, STARTDATE = monday.AddHours(13), ENDDATE = monday.AddHours(14) };
             var dialog = new EditScheduleItem(item, scheduler.scScheduler, new RessourceGroupBE(), schedule, _db.DefaultResSettings, scheduler, new List<EventsAndVacationsBE>());
             Field<ComboBox>(dialog, "cmbTeam").Text = "Team Nord";
@@ -150,7 +150,7 @@ namespace ZenmeTix.Tests
 
             ScheduleItemBE saved = new ScheduleItemsDA().LoadAllForSchedule(schedule.SCHEDID).Single();
             Assert.Equal(new SelectListDA().LoadSingleSelectListByAreaAndText(area, "Team Nord").SELID, saved.SCHEDULEGROUP);
-            Globals.ErfassStatus = 2;
+            Globals.ErfassStatus = Globals.Erfassen.Aendern;
             using (var edit = new EditScheduleItem(saved, scheduler.scScheduler, new RessourceGroupBE(), schedule, _db.DefaultResSettings, scheduler, new List<EventsAndVacationsBE>()))
                 Assert.Equal("Team Nord", Field<ComboBox>(edit, "cmbTeam").Text);
 
@@ -166,7 +166,7 @@ namespace ZenmeTix.Tests
             ScheduleBE schedule = ScheduleWithRessource(out RessourceBE ressource);
             string area = AuswahllistenId.SCHEDGROUP.ToString();
             new SelectListDA().InsertSelectList(new SelectListBE { AREAID = area, TEXT = "Team Süd", SCHEDID = schedule.SCHEDID, GROUPAREA = 1 });
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             var dialog = new EditScheduleItemSeries(null, null, new RessourceGroupBE(), schedule, _db.DefaultResSettings);
             Field<TextEdit>(dialog, "txtBetreff").Text = "Wartung";
             Field<ComboBox>(dialog, "cmbTeam").Text = "Team Süd";
@@ -223,7 +223,7 @@ namespace ZenmeTix.Tests
             Assert.Equal(new object[] { "Hebebühne 3", 4, 1 }, new object[] { saved.TXTFIELD1, saved.INTFIELD1, saved.BLNFIELD1 });
 
             // btnResGroupNew_Click outside the scheduler mode; OK is enabled once a resource is chosen.
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             var editGroup = new EditRessourceGroup(new RessourceGroupBE { GROUPNAME = "" }, _db.DefaultResSettings, schedId);
             editGroup.Show();
             Field<TextEdit>(editGroup, "textEdit1").Text = "Hebebühnen";
@@ -253,7 +253,7 @@ namespace ZenmeTix.Tests
         [Fact]
         public void EditToDo_AndEditPin_WriteTheEditedValuesIntoTheirBE()
         {
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             var toDo = new EditToDo(new ToDoBE());
             Field<TextEdit>(toDo, "txtBetreff").Text = "Angebot";
             Field<ComboBox>(toDo, "cmbPrioritaet").SelectedIndex = 1;

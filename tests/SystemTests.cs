@@ -162,7 +162,7 @@ namespace ZenmeTix.Tests
             DialogResult Edit(string name)
             {
                 // As SelectUserGroup's "Bearbeiten" opens it: the pin right taken away, the name typed.
-                Globals.ErfassStatus = 2;
+                Globals.ErfassStatus = Globals.Erfassen.Aendern;
                 using (var form = new EditUserGroups(groups.LoadUserGroupByID(id)))
                 {
                     form.Show();

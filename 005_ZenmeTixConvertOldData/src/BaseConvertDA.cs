@@ -150,7 +150,7 @@ namespace ZenmeTix.ConvertOldData {
                 // For this code the user only sees a message and the process exits, without
                 // offering an error report.
                 JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10007"),
-                    2, 1);
+                    MessageType.mTypeError, 1);
                 Environment.Exit(-1);
                 return;
             }
@@ -161,7 +161,7 @@ namespace ZenmeTix.ConvertOldData {
             string errorMessageSendTrace = stackTrace.GetFrame(1).GetMethod().Name;
             string errorClassSendTrace = stackTrace.GetFrame(1).GetMethod().ReflectedType.Name;
             JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1037"),
-                2, 1);
+                MessageType.mTypeError, 1);
 
             _errorMail = new ErrorMail();
             // The report is sent only if the user confirms the dialog; cancelling just shows a
@@ -195,7 +195,7 @@ namespace ZenmeTix.ConvertOldData {
                         message = new MailMessage(fromMail, toMail);
                     } catch {
                         JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"),
-                            2, 1);
+                            MessageType.mTypeError, 1);
                         return;
                     }
 
@@ -205,18 +205,18 @@ namespace ZenmeTix.ConvertOldData {
                     try {
                         smtp.Send(message);
                         JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1094"),
-                            2, 1);
+                            MessageType.mTypeError, 1);
                     } catch {
                         JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"),
-                            2, 1);
+                            MessageType.mTypeError, 1);
                     }
                 } catch (Exception) {
                     JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"),
-                        2, 1);
+                        MessageType.mTypeError, 1);
                 }
             } else {
                 JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"),
-                    2, 1);
+                    MessageType.mTypeError, 1);
             }
 
             Environment.Exit(-1);

@@ -32,12 +32,12 @@ namespace ZenmeTix.Presentation
         {
             if (_activeUserBE.UserBE.KEYWORD != ZenmeTix.Common.Common.Crypt(txtAltesKennwort.Text, "<CRYPT_KEY>", true))
             {
-                JVHelper.ShowMessageDialog("Das alte Kennwort ist falsch.", 2, 1);
+                JVHelper.ShowMessageDialog("Das alte Kennwort ist falsch.", MessageType.mTypeError, 1);
                 return;
             }
             if (txtNeuesKennwort.Text != txtKennwortWiederholen.Text)
             {
-                JVHelper.ShowMessageDialog("Die neuen Kennwörter stimmen nicht überein.", 2, 1);
+                JVHelper.ShowMessageDialog("Die neuen Kennwörter stimmen nicht überein.", MessageType.mTypeError, 1);
                 return;
             }
             string keyword = ZenmeTix.Common.Common.Crypt(txtNeuesKennwort.Text, "<CRYPT_KEY>", true);

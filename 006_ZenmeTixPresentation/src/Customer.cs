@@ -249,7 +249,7 @@ namespace ZenmeTix.Presentation
         private void btnSave_Click(object sender, EventArgs e)
         {
             this.ReadCustomer(this._customerBE);
-            if (Globals.ErfassStatus == 1)
+            if (Globals.ErfassStatus == Globals.Erfassen.Einfuegen)
             {
                 CustomerBE customerBE = this._customerDA.InsertCustomer(this._customerBE);
                 if (customerBE != null)
@@ -279,7 +279,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void btnCustomerNew_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             this._customerBE = new CustomerBE();
             this.ShowCustomer(this._customerBE);
             this.SetEditMode(true);
@@ -294,7 +294,7 @@ namespace ZenmeTix.Presentation
             if (customerBE == null)
                 return;
 
-            Globals.ErfassStatus = 2;
+            Globals.ErfassStatus = Globals.Erfassen.Aendern;
             this._customerBE = customerBE;
             this.ShowCustomer(this._customerBE);
             this.SetEditMode(true);
@@ -310,7 +310,7 @@ namespace ZenmeTix.Presentation
                 return;
 
             if (this._activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1
-                && JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4) != DialogResult.OK)
+                && JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageType.mTypeQuestion, 4) != DialogResult.OK)
                 return;
 
             this._customerDA.DeleteCustomer(customerBE.CUSTID);

@@ -29,7 +29,7 @@ namespace ZenmeTix.Presentation
         {
             InitializeComponent();
             m_pinBE = pinBE;
-            Text = Globals.ErfassStatus == 1 ? "Neue Pin-Notiz" : "Pin-Notiz bearbeiten";
+            Text = Globals.ErfassStatus == Globals.Erfassen.Einfuegen ? "Neue Pin-Notiz" : "Pin-Notiz bearbeiten";
 
             _pinTypesList = new SelectListDA().LoadSelectListByID(AuswahllistenId.PINTYPE.ToString(), null);
             cmbKategorie.DisplayMember = "TEXT";

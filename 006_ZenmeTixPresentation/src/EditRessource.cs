@@ -225,7 +225,7 @@ namespace ZenmeTix.Presentation
 
             // When Globals.ErfassStatus is 1 the colour editor is set to white, overwriting any
             // colour already shown.
-            if (Globals.ErfassStatus == 1)
+            if (Globals.ErfassStatus == Globals.Erfassen.Einfuegen)
             {
                 clrEdit.Color = Color.White;
             }

@@ -528,7 +528,7 @@ namespace ZenmeTix.Presentation
 			}
 			else
 			{
-				JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1046"), 4, 1);
+				JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1046"), MessageType.mTypeInformation, 1);
 				this.DialogResult = DialogResult.None;
 			}
 		}

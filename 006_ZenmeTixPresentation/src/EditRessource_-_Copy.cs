@@ -110,7 +110,7 @@ namespace ZenmeTix.Presentation
                     }
                     catch
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1033"), 2, 1);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1033"), MessageType.mTypeError, 1);
 
                     }
                 }
@@ -141,7 +141,7 @@ namespace ZenmeTix.Presentation
                     }
                     else
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1031"), 2, 1);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1031"), MessageType.mTypeError, 1);
                         // None keeps the dialog open so the user can fix the input.
                         this.DialogResult = DialogResult.None;
                     }
@@ -348,7 +348,7 @@ namespace ZenmeTix.Presentation
                     }
                     catch
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1033"), 2, 1);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1033"), MessageType.mTypeError, 1);
                     }
                 }
             }
@@ -377,7 +377,7 @@ namespace ZenmeTix.Presentation
 					        }
 					        catch
 					        {
-					            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1033"), 2, 1);
+					            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1033"), MessageType.mTypeError, 1);
 					        }
 					    }
 					}
@@ -401,7 +401,7 @@ namespace ZenmeTix.Presentation
 
 		private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1056"), 3, 4)==DialogResult.OK)
+			if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1056"), MessageType.mTypeQuestion, 4)==DialogResult.OK)
 			{
 				_resSettingsBE.RESLAYOUT= _resSettingsBE.RESDEFAULTLAYOUT;
 				_resSettingsDA.UpdateResSetting(_resSettingsBE);

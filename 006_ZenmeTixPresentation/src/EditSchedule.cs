@@ -28,7 +28,7 @@ namespace ZenmeTix.Presentation
         {
             InitializeComponent();
             _scheduleBE = scheduleBE;
-            Text = Globals.ErfassStatus == 1 ? "Neue Planung" : "Planung bearbeiten";
+            Text = Globals.ErfassStatus == Globals.Erfassen.Einfuegen ? "Neue Planung" : "Planung bearbeiten";
             txtName.Text = scheduleBE.NAME;
             txtBeschreibung.Text = scheduleBE.DESCRIPTION;
             txtNotiz.Text = scheduleBE.NOTE;
@@ -45,7 +45,7 @@ namespace ZenmeTix.Presentation
             _scheduleBE.DESCRIPTION = txtBeschreibung.Text;
             _scheduleBE.NOTE = txtNotiz.Text;
 
-            if (Globals.ErfassStatus == 1)
+            if (Globals.ErfassStatus == Globals.Erfassen.Einfuegen)
             {
                 _scheduleBE.SCHEDID = _scheduleDA.InsertSchedule(_scheduleBE);
                 _resSettingsDA.InsertOrUpdateResSettingsForScheduler(_scheduleBE.SCHEDID);

@@ -49,7 +49,7 @@ namespace ZenmeTix.Presentation
             _scheduleBE = scheduleBE;
             _schedulerForm = schedulerForm;
             _holidaysList = holidaysList;
-            Text = Globals.ErfassStatus == 1 ? "Neuer Termin" : "Termin bearbeiten";
+            Text = Globals.ErfassStatus == Globals.Erfassen.Einfuegen ? "Neuer Termin" : "Termin bearbeiten";
 
             _customerList = new CustomerDA().LoadAll();
             _customerList.Insert(0, new CustomerBE { CUSTID = string.Empty, NAME = string.Empty });
@@ -105,18 +105,18 @@ namespace ZenmeTix.Presentation
 
             if (!_workingTimeHelper.IsValidWorkingTime(_scheduleItemBE.STARTDATE, _scheduleItemBE.ENDDATE, _scheduleItemBE.RESORIGID, _scheduleBE, _holidaysList))
             {
-                JVHelper.ShowMessageDialog("Der Termin liegt außerhalb der Arbeitszeit oder auf einem Feiertag.", 1, 1);
+                JVHelper.ShowMessageDialog("Der Termin liegt außerhalb der Arbeitszeit oder auf einem Feiertag.", MessageType.mTypeWarning, 1);
                 return;
             }
             if (!_scheduleBE.SETTINGSBE.ActiveScheduleGlobal.AllowEditScheduleItemOnItemConflict
                 && _workingTimeHelper.HasRessourceConflicts(_scheduleItemBE.RESID, _scheduleItemBE.STARTDATE, _scheduleItemBE.ENDDATE,
                     _scheduleItemBE.SCHEDITEMID ?? string.Empty, _scheduleItemBE.WHOLEDAY).Rows.Count > 0)
             {
-                JVHelper.ShowMessageDialog("Die Ressource ist in diesem Zeitraum bereits verplant.", 1, 1);
+                JVHelper.ShowMessageDialog("Die Ressource ist in diesem Zeitraum bereits verplant.", MessageType.mTypeWarning, 1);
                 return;
             }
 
-            if (Globals.ErfassStatus == 1 || string.IsNullOrEmpty(_scheduleItemBE.SCHEDITEMID))
+            if (Globals.ErfassStatus == Globals.Erfassen.Einfuegen || string.IsNullOrEmpty(_scheduleItemBE.SCHEDITEMID))
                 _scheduleItemsDA.InsertScheduleItem(_scheduleItemBE);
             else
                 _scheduleItemsDA.UpdateScheduleItem(_scheduleItemBE);

@@ -37,7 +37,7 @@ namespace ZenmeTix.Presentation
         {
             InitializeComponent();
             m_toDoBE = toDoBE;
-            Text = Globals.ErfassStatus == 1 ? "Neue Aufgabe" : "Aufgabe bearbeiten";
+            Text = Globals.ErfassStatus == Globals.Erfassen.Einfuegen ? "Neue Aufgabe" : "Aufgabe bearbeiten";
 
             SelectListDA selectListDA = new SelectListDA();
             _toDoTypesList = selectListDA.LoadSelectListByID(AuswahllistenId.TODOTYPE.ToString(), null);

@@ -354,7 +354,7 @@ namespace ZenmeTix.Presentation
                 {
                     // An ErfassStatus of 1 inserts a new group, marked as not admin. Any other
                     // value updates the existing group.
-                    if (Globals.ErfassStatus == 1)
+                    if (Globals.ErfassStatus == Globals.Erfassen.Einfuegen)
                     {
                         m_UserGroupBE.ISADMIN = "0";
                         m_UserGroupDA.InsertUserGroup(m_UserGroupBE);
@@ -369,7 +369,7 @@ namespace ZenmeTix.Presentation
                 }
                 else
                 {
-                    JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1106"), 4, 1);
+                    JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1106"), MessageType.mTypeInformation, 1);
                     // None keeps the dialog open so the user can change the name.
                     DialogResult = DialogResult.None;
                 }

@@ -510,12 +510,12 @@ namespace ZenmeTix.Presentation
                         }
                     }
                     _sr.Close();
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1055"), 2, 1);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1055"), MessageType.mTypeError, 1);
                 }
             }
             catch
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1054"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1054"), MessageType.mTypeError, 1);
             }
             finally
             {

@@ -97,7 +97,7 @@ namespace ZenmeTix.Presentation
             // unreachable database.
             while (!ZenmeTix.DataAdapter.Common.CheckDatabase())
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10010"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10010"), MessageType.mTypeError, 1);
                 // The dialog is created once and reused on every retry; ConvertOldData asks with
                 // its own dialog (mode 1), so the transfer prompt leaves this connection alone.
                 if (fSetDBInfo == null)
@@ -106,7 +106,7 @@ namespace ZenmeTix.Presentation
                 }
                 if (fSetDBInfo.ShowDialog() != DialogResult.OK)
                 {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10011"), 2, 1);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10011"), MessageType.mTypeError, 1);
                     Environment.Exit(-1);
                 }
             }
@@ -162,7 +162,7 @@ namespace ZenmeTix.Presentation
             // out.
             if (!_userDA.HasActiveUsers())
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1070"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1070"), MessageType.mTypeError, 1);
                 _systemSettingsBE.SetGenerell.UserAccountActive = 0;
                 _systemDA.UpdateGlobalSettings(_systemSettingsBE);
                 _activeUserBE = _activeUserDA.LoadUser("Admin");
@@ -927,7 +927,7 @@ namespace ZenmeTix.Presentation
         private void btnBackstageNewSchedule_ItemClick(object sender, BackstageViewItemEventArgs e)
         {
             rbcMain.HideApplicationButtonContentControl();
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             ScheduleBE schedule = new ScheduleBE();
             fEditSchedule = new EditSchedule(schedule, _resSettingsBE);
             if (fEditSchedule.ShowDialog() == DialogResult.OK)
@@ -943,7 +943,7 @@ namespace ZenmeTix.Presentation
         {
             if (fScheduler != null)
             {
-                Globals.ErfassStatus = 2;
+                Globals.ErfassStatus = Globals.Erfassen.Aendern;
                 ScheduleBE schedule = fScheduler._scheduleBE;
                 fEditSchedule = new EditSchedule(schedule, _resSettingsBE);
                 if (fEditSchedule.ShowDialog() == DialogResult.OK)
@@ -953,7 +953,7 @@ namespace ZenmeTix.Presentation
             }
             else
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1104"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1104"), MessageType.mTypeError, 1);
             }
         }
 
@@ -964,7 +964,7 @@ namespace ZenmeTix.Presentation
 
         private void btnNewSchedule_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             ScheduleBE schedule = new ScheduleBE();
             fEditSchedule = new EditSchedule(schedule, _resSettingsBE);
             if (fEditSchedule.ShowDialog() == DialogResult.OK)
@@ -985,10 +985,10 @@ namespace ZenmeTix.Presentation
         {
             if (fScheduler == null)
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1104"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1104"), MessageType.mTypeError, 1);
                 return;
             }
-            Globals.ErfassStatus = 2;
+            Globals.ErfassStatus = Globals.Erfassen.Aendern;
             ScheduleBE schedule = fScheduler._scheduleBE;
             fEditSchedule = new EditSchedule(schedule, _resSettingsBE);
             if (fEditSchedule.ShowDialog() == DialogResult.OK)
@@ -1023,7 +1023,7 @@ namespace ZenmeTix.Presentation
         /// </summary>
         private void btnDeleteSelectedScheduler_Click(object sender, EventArgs e)
         {
-            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1091"), 3, 4) == DialogResult.OK)
+            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1091"), MessageType.mTypeQuestion, 4) == DialogResult.OK)
             {
                 string scheduleId = grdDeleteScheduleView.GetRowCellValue(grdDeleteScheduleView.FocusedRowHandle, "SCHEDID").ToString();
                 if (_scheduleDA.CountSchedules() > 1)
@@ -1036,7 +1036,7 @@ namespace ZenmeTix.Presentation
                     // backstage view changes visibility.
                     return;
                 }
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1101"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1101"), MessageType.mTypeError, 1);
             }
         }
 
@@ -1101,14 +1101,14 @@ namespace ZenmeTix.Presentation
             _systemSettingsBE = _systemDA.LoadGlobalSettings();
             if (_systemSettingsBE.SetGenerell.UserAccountActive == 1 && !_userDA.HasActiveUsers())
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1069"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1069"), MessageType.mTypeError, 1);
                 using (SelectUser selectUser = new SelectUser())
                 {
                     selectUser.ShowDialog();
                 }
                 if (!_userDA.HasActiveUsers())
                 {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1070"), 2, 1);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1070"), MessageType.mTypeError, 1);
                     _systemSettingsBE.SetGenerell.UserAccountActive = 0;
                     _systemDA.UpdateGlobalSettings(_systemSettingsBE);
                 }
@@ -1474,7 +1474,7 @@ namespace ZenmeTix.Presentation
             bool dataFound = _convertCheck.Check();
             if (!dataFound)
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10010"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10010"), MessageType.mTypeError, 1);
                 fSetDBInfo = new SetDBInfo(1);
                 if (fSetDBInfo.ShowDialog() == DialogResult.OK)
                 {
@@ -1486,7 +1486,7 @@ namespace ZenmeTix.Presentation
                 // The flag is set to 0 before the user is asked, so declining the import also
                 // stops the startup prompt.
                 _systemDA.UpdateTransferFlag(0);
-                if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1093"), 3, 4) == DialogResult.OK)
+                if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1093"), MessageType.mTypeQuestion, 4) == DialogResult.OK)
                 {
                     fConvert = new ConvertData();
                     fConvert.ShowDialog();

@@ -328,7 +328,7 @@ namespace ZenmeTix.Presentation
     {
       // Status 1 marks the edit dialog as creating a note and status 2 as changing one; it is set
       // before each dialog opens.
-      Globals.ErfassStatus = 1;
+      Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
       PinBE pinBE = new PinBE();
 
       using (EditPin fErfassPin = new EditPin(pinBE))
@@ -355,7 +355,7 @@ namespace ZenmeTix.Presentation
     /// </summary>
     private void btnPinEdit_ItemClick(object sender, ItemClickEventArgs e)
     {
-      Globals.ErfassStatus = 2;
+      Globals.ErfassStatus = Globals.Erfassen.Aendern;
 
       // A negative handle means no data row has the focus, for example on an empty or fully
       // filtered list.
@@ -396,7 +396,7 @@ namespace ZenmeTix.Presentation
         if (this._activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
         {
           if (
-            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4)
+            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageType.mTypeQuestion, 4)
             == DialogResult.OK)
           {
             // Löschen aus der DB

@@ -482,7 +482,7 @@ namespace ZenmeTix.Presentation
                 {
                     if (_scheduleItemsDA.EntriesForScheduleGroupExist(intSelId))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), MessageType.mTypeError, 1);
                         return;
                     }
                 }
@@ -490,7 +490,7 @@ namespace ZenmeTix.Presentation
                 {
                     if (_scheduleItemsDA.EntriesForScheduleStateExist(intSelId))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), MessageType.mTypeError, 1);
                         return;
                     }
                 }
@@ -498,7 +498,7 @@ namespace ZenmeTix.Presentation
                 {
                     if (_scheduleItemsDA.EntriesForScheduleTypeExist(intSelId))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), MessageType.mTypeError, 1);
                         return;
                     }
                 }
@@ -506,7 +506,7 @@ namespace ZenmeTix.Presentation
                 // when the user cancels.
                 if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
                 {
-                    if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4) == DialogResult.OK)
+                    if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageType.mTypeQuestion, 4) == DialogResult.OK)
                     {
                         _selectListDA.DeleteSelectList(intSelId);
                     }
@@ -672,7 +672,7 @@ namespace ZenmeTix.Presentation
             {
                 // When this returns early, the working times are never checked and msg1080 is not
                 // shown.
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1084"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1084"), MessageType.mTypeError, 1);
                 return isValid;
             }
 
@@ -737,7 +737,7 @@ namespace ZenmeTix.Presentation
             }
             if (!isValid)
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1080"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1080"), MessageType.mTypeError, 1);
             }
             return isValid;
         }

@@ -688,21 +688,21 @@ namespace ZenmeTix.Presentation
             {
                 //// Sichere globale Einstellungen  
                 SaveGlobalSettings();
-                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
+                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), MessageType.mTypeInformation, 1);
             }
             //// Speichere Plan-Einstellungen für den aktuellen Plan  
             if (rgArea.SelectedIndex == 1)
             {
                 //// Sichere Einstellungen aktueller Plan  
                 SaveSchedulerSettings();
-                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
+                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), MessageType.mTypeInformation, 1);
             }
             //// Speichere Ressourcen-Einstellungen für aktuellen Plan  
             if (rgArea.SelectedIndex == 2 && CheckAtLeastOneSelected())
             {
                 //// Sichere Einstellungen für aktuellen Plan und aktuelle Ressource  
                 SaveResourceSettings();
-                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), 4, 1);
+                JVHelper.ShowMessageDialog(ResourceHandler.GetMessage("msg1063"), MessageType.mTypeInformation, 1);
             }
         }
 

@@ -279,7 +279,7 @@ namespace ZenmeTix.Presentation
             {
                 // ErfassStatus is set to 1 here and to 2 in the edit handler before
                 // EditRessourceGroup opens.
-                Globals.ErfassStatus = 1;
+                Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
                 // Only GROUPNAME is blanked. RESGRPID and NOTE still hold the values of the last
                 // focused row when the dialog opens.
                 _ressourceGroupBE.GROUPNAME = "";
@@ -296,7 +296,7 @@ namespace ZenmeTix.Presentation
             // Editing is only done in global mode. In scheduler mode the button does nothing.
             if (!blnIsRessGroupForScheduler)
             {
-                Globals.ErfassStatus = 2;
+                Globals.ErfassStatus = Globals.Erfassen.Aendern;
                 // The object is refreshed from the focused row first, so the dialog edits the
                 // group the user has selected.
                 FillRessourceGroupBusinessObject();
@@ -316,7 +316,7 @@ namespace ZenmeTix.Presentation
             if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
             {
                 blnFrageDelete = false;
-                if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 1, 4) == DialogResult.OK)
+                if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageType.mTypeWarning, 4) == DialogResult.OK)
                 {
                     blnFrageDelete = true;
                 }
@@ -351,7 +351,7 @@ namespace ZenmeTix.Presentation
                 }
                 else
                 {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1102"), 4, 1);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1102"), MessageType.mTypeInformation, 1);
                 }
             }
         }

@@ -344,7 +344,7 @@ namespace ZenmeTix.Presentation
             _resSettingsDA.UpdateMappings(_resSettingsBE);
             ZenmeTix.Common.JVHelper.ShowMessageDialog(
                 ZenmeTix.Common.JVHelper.ResourceHandler.GetMessage("msg1083"),
-                1,
+                ZenmeTix.Common.MessageType.mTypeWarning,
                 1
                 );
         }
@@ -399,7 +399,7 @@ namespace ZenmeTix.Presentation
                 if (
                     ZenmeTix.Common.JVHelper.ShowMessageDialog(
                         ZenmeTix.Common.JVHelper.ResourceHandler.GetMessage("msg1003"),
-                        3,
+                        ZenmeTix.Common.MessageType.mTypeQuestion,
                         4) == DialogResult.OK)
                 {
                     messageOk = true;
@@ -422,7 +422,7 @@ namespace ZenmeTix.Presentation
                 {
                     ZenmeTix.Common.JVHelper.ShowMessageDialog(
                         ZenmeTix.Common.JVHelper.ResourceHandler.GetMessage("msg1101"),
-                        1,
+                        ZenmeTix.Common.MessageType.mTypeWarning,
                         1
                         );
                 }

@@ -105,7 +105,7 @@ namespace ZenmeTix.Presentation
                 if ((_copyOn) || (_dragOn)) return;
 
                 // Marks the edit mode as changing an existing entry before the save runs.
-                Globals.ErfassStatus = 2;
+                Globals.ErfassStatus = Globals.Erfassen.Aendern;
 
                 foreach (Appointment apt in e.Objects)
                 {
@@ -235,11 +235,11 @@ namespace ZenmeTix.Presentation
                     if (schedulerStorage1.Appointments.IsNewAppointment(e.Appointment))
                     {
                         // mode = 1
-                        Globals.ErfassStatus = 1;
+                        Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
                     }
                     else
                     {
-                        Globals.ErfassStatus = 2;
+                        Globals.ErfassStatus = Globals.Erfassen.Aendern;
                     }
 
                     ScheduleItemBE scheduleItemBE = CreateNewAppointmentObject(e.Appointment);
@@ -248,7 +248,7 @@ namespace ZenmeTix.Presentation
                         _scheduleBE, _resSettingsBE, this, _holidaysList))
                     {
                         // Set default in form
-                        if (Globals.ErfassStatus == 1)
+                        if (Globals.ErfassStatus == Globals.Erfassen.Einfuegen)
                         {
                             // New entries start with the type and status chosen last time; these
                             // are combo indexes, not SELIDs.
@@ -264,7 +264,7 @@ namespace ZenmeTix.Presentation
                                 // the whole series, or Cancel to edit just this entry in the
                                 // single entry dialog.
                                 if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1076"),
-                                                          3, 4) == DialogResult.OK)
+                                                          MessageType.mTypeQuestion, 4) == DialogResult.OK)
                                 {
                                     using (EditScheduleItemSeries ErfassungSeries = new EditScheduleItemSeries(e.Appointment, scScheduler,
                                         _ressourceGroupBE, _scheduleBE, _resSettingsBE))
@@ -510,7 +510,7 @@ namespace ZenmeTix.Presentation
                     DESCRIPTION = string.Empty, SERIESINFO = string.Empty, SERIESID = string.Empty, MODDATE = DateTime.Today,
                     MODUSER = _activeUserBE.UserBE.USRID };
 
-                Globals.ErfassStatus = 1;
+                Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
                 SaveScheduleItem(scItemBE);
             }
             catch (Exception) { }

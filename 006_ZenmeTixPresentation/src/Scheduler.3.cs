@@ -447,7 +447,7 @@ namespace ZenmeTix.Presentation
             // Clearing the item id makes SaveScheduleItem treat the paste as a new item rather
             // than an update of the copied one.
             _copyAppointment.SCHEDITEMID = string.Empty;
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             SaveScheduleItem(_copyAppointment);
             _copyOn = false;
         }

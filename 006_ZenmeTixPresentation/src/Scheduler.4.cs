@@ -402,7 +402,7 @@ namespace ZenmeTix.Presentation
                 }
                 else
                     JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1023"),
-                        1, 1);
+                        MessageType.mTypeWarning, 1);
             }
         }
 
@@ -441,7 +441,7 @@ namespace ZenmeTix.Presentation
 				if (scScheduler.SelectedAppointments.Count > 0)
 					scScheduler.ShowEditAppointmentForm(scScheduler.SelectedAppointments[0]);
 				else
-					JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1023"), 1, 1);
+					JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1023"), MessageType.mTypeWarning, 1);
 			}
 			else if (tbcSchedule.SelectedTabPage == tpScheduleList)
 				grdScheduleView_DoubleClick(sender, null);
@@ -462,7 +462,7 @@ namespace ZenmeTix.Presentation
 						if (scScheduler.SelectedAppointments[0].CustomFields["SERIESID"].ToString().Length > 0)
 						{
 							if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1078"),
-								3, 4) == DialogResult.OK)
+								MessageType.mTypeQuestion, 4) == DialogResult.OK)
 							{
 								// Only the series items are deleted on this path. Linked to-dos
 								// are not deleted here.
@@ -483,7 +483,7 @@ namespace ZenmeTix.Presentation
 							if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
 							{
 								if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1024"),
-									3, 4) == DialogResult.OK)
+									MessageType.mTypeQuestion, 4) == DialogResult.OK)
 								{
 									_scheduleItemsDA.DeleteScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString());
 									_todoDA.DeleteToDoForScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString(),
@@ -505,7 +505,7 @@ namespace ZenmeTix.Presentation
 						if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
 						{
 							if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1024"),
-								3, 4) == DialogResult.OK)
+								MessageType.mTypeQuestion, 4) == DialogResult.OK)
 							{
 								_scheduleItemsDA.DeleteScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString());
 								_todoDA.DeleteToDoForScheduleItem(scScheduler.SelectedAppointments[0].CustomFields["SCHEDITEMID"].ToString(),
@@ -525,7 +525,7 @@ namespace ZenmeTix.Presentation
 				else
 				{
 					JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1025"),
-						1, 1);
+						MessageType.mTypeWarning, 1);
 				}
 			}
 			else if (tbcSchedule.SelectedTabPage == tpScheduleList)
@@ -538,7 +538,7 @@ namespace ZenmeTix.Presentation
 					if (_activeUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
 					{
 						if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"),
-							3, 4) == DialogResult.OK)
+							MessageType.mTypeQuestion, 4) == DialogResult.OK)
 						{
 							_scheduleItemsDA.DeleteScheduleItem(scItemBE.SCHEDITEMID);
 							_todoDA.DeleteToDoForScheduleItem(scItemBE.SCHEDITEMID, scItemBE.RESORIGID);

@@ -113,7 +113,7 @@ namespace ZenmeTix.Presentation
 
                     JVHelper.ShowMessageDialog(
                         JVHelper.ResourceHandler.GetMessage("msg1087"),
-                        4,
+                        MessageType.mTypeInformation,
                         1);
                 }
             }
@@ -121,7 +121,7 @@ namespace ZenmeTix.Presentation
             {
                 JVHelper.ShowMessageDialog(
                     JVHelper.ResourceHandler.GetMessage("msg1086"),
-                    1,
+                    MessageType.mTypeWarning,
                     1);
             }
         }

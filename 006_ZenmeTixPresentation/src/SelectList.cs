@@ -435,7 +435,7 @@ namespace ZenmeTix.Presentation
                     {
                         // An entry in use is never deleted, and the confirmation question is not
                         // shown.
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1); // Dieser Eintrag ist im Einsatz!
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), MessageType.mTypeError, 1); // Dieser Eintrag ist im Einsatz!
                         return;
                     }
                 }
@@ -443,7 +443,7 @@ namespace ZenmeTix.Presentation
                 {
                     if (_ScheduleItemsDA.EntriesForScheduleStateExist(SELID))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1); // Dieser Eintrag ist im Einsatz!
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), MessageType.mTypeError, 1); // Dieser Eintrag ist im Einsatz!
                         return;
                     }
                 }
@@ -451,7 +451,7 @@ namespace ZenmeTix.Presentation
                 {
                     if (_ScheduleItemsDA.EntriesForScheduleTypeExist(SELID))
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), 2, 1); // Dieser Eintrag ist im Einsatz!
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1082"), MessageType.mTypeError, 1); // Dieser Eintrag ist im Einsatz!
                         return;
                     }
                 }
@@ -460,7 +460,7 @@ namespace ZenmeTix.Presentation
                 // once.
                 if (_ActiveUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
                 {
-                    if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4) == DialogResult.OK)
+                    if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageType.mTypeQuestion, 4) == DialogResult.OK)
                     { // Wollen sie Datensatz wirklich löschen?
                         _SelectListDA.DeleteSelectList(SELID);
                     }

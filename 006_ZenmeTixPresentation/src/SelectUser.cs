@@ -81,7 +81,7 @@ namespace ZenmeTix.Presentation
             if (txtBenutzername.Text.Length == 0 || cmbGruppe.SelectedValue == null) return;
             if (!string.Equals(_userBE.USRNAME, txtBenutzername.Text, StringComparison.OrdinalIgnoreCase) && _userDA.CheckUserExists(txtBenutzername.Text))
             {
-                JVHelper.ShowMessageDialog("Ein Benutzer mit diesem Namen ist bereits vorhanden.", 2, 1);
+                JVHelper.ShowMessageDialog("Ein Benutzer mit diesem Namen ist bereits vorhanden.", MessageType.mTypeError, 1);
                 return;
             }
             _userBE.USRNAME = txtBenutzername.Text;
@@ -112,7 +112,7 @@ namespace ZenmeTix.Presentation
         private void btnLoeschen_Click(object sender, EventArgs e)
         {
             if (lstBenutzer.SelectedItem == null) return;
-            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4) == DialogResult.OK)
+            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageType.mTypeQuestion, 4) == DialogResult.OK)
             {
                 _userDA.DeleteUser(_userBE.USRID);
                 LoadData();

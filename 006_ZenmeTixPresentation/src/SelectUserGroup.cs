@@ -57,7 +57,7 @@ namespace ZenmeTix.Presentation
         private void btnLoeschen_Click(object sender, EventArgs e)
         {
             if (lstGruppen.SelectedItem == null) return;
-            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), 3, 4) == DialogResult.OK)
+            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), MessageType.mTypeQuestion, 4) == DialogResult.OK)
             {
                 _userGroupDA.DeleteUserGroup(((UserGroupBE)lstGruppen.SelectedItem).USRGRPID);
                 LoadData();

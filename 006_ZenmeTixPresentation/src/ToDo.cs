@@ -112,7 +112,7 @@ namespace ZenmeTix.Presentation
 
         public void btnToDoNew_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Globals.Erfassen.Einfuegen;
             ToDoBE toDoBE = new ToDoBE();
             using (EditToDo frm1 = new EditToDo(toDoBE))
             {
@@ -134,7 +134,7 @@ namespace ZenmeTix.Presentation
 
         private void btnToDoEdit_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Globals.ErfassStatus = 2;
+            Globals.ErfassStatus = Globals.Erfassen.Aendern;
             int row = grdToDoView.FocusedRowHandle;
 
             // A negative FocusedRowHandle means no data row is focused, for example when the grid
@@ -175,7 +175,7 @@ namespace ZenmeTix.Presentation
             {
                 if (JVHelper.ShowMessageDialog(
                          JVHelper.ResourceHandler.GetMessage("msg1003"),
-                         3, 4) ==
+                         MessageType.mTypeQuestion, 4) ==
                      DialogResult.OK)
                 {
                     if (grdToDoView.GetRowCellValue(rowHandle, "TODOID") != null)

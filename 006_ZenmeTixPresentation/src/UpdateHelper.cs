@@ -25,14 +25,14 @@ namespace ZenmeTix.Presentation
             catch (Exception)
             {
                 // Unreachable address or unreadable answer: nothing was found.
-                JVHelper.ShowMessageDialog(GetText("UpdateError", "UpdateErrorLongText"), 2, 1);
+                JVHelper.ShowMessageDialog(GetText("UpdateError", "UpdateErrorLongText"), MessageType.mTypeError, 1);
                 return;
             }
             if (!blnNewVersion)
             {
-                JVHelper.ShowMessageDialog(GetText("AlreadyUpToDate", "AlreadyUpToDateLongText"), 4, 1);
+                JVHelper.ShowMessageDialog(GetText("AlreadyUpToDate", "AlreadyUpToDateLongText"), MessageType.mTypeInformation, 1);
             }
-            else if (JVHelper.ShowMessageDialog(GetText("UpdateAvailable", "UpdateAvailableLongText"), 3, 4) == DialogResult.OK)
+            else if (JVHelper.ShowMessageDialog(GetText("UpdateAvailable", "UpdateAvailableLongText"), MessageType.mTypeQuestion, 4) == DialogResult.OK)
             {
                 Process.Start(Globals.strInternetPath);
             }

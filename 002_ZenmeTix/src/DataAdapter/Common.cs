@@ -124,7 +124,7 @@ namespace ZenmeTix.DataAdapter
             // an error mail.
             if (e.ErrorCode == 335544344)
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10007"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10007"), MessageType.mTypeError, 1);
                 Environment.Exit(-1);
                 return;
             }
@@ -135,7 +135,7 @@ namespace ZenmeTix.DataAdapter
             var strMethodName = trace.GetFrame(1).GetMethod().Name;
             var strClassName = trace.GetFrame(1).GetMethod().ReflectedType.Name;
 
-            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1037"), 2, 1);
+            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1037"), MessageType.mTypeError, 1);
             _errorMail = new ErrorMail();
             if (_errorMail.ShowDialog() == DialogResult.OK)
             {
@@ -164,7 +164,7 @@ namespace ZenmeTix.DataAdapter
                     }
                     catch
                     {
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"), 2, 1);
+                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1035"), MessageType.mTypeError, 1);
                         // This return skips Environment.Exit, so after an invalid address the program
                         // keeps running.
                         return;
@@ -173,16 +173,16 @@ namespace ZenmeTix.DataAdapter
                     _message.Subject = "!! Error !!";
                     _message.Body = strCompleteMess;
                     smtpClient.Send(_message);
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"), 2, 1);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"), MessageType.mTypeError, 1);
                 }
                 catch (Exception)
                 {
-                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"), 2, 1);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"), MessageType.mTypeError, 1);
                 }
             }
             else
             {
-                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"), 2, 1);
+                JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"), MessageType.mTypeError, 1);
             }
 
             // Whether or not a mail was sent, any reported database error ends the process.
