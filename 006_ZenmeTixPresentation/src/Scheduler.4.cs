@@ -53,7 +53,7 @@ namespace ZenmeTix.Presentation
             // default group. A non-empty value must parse as an int, or Convert.ToInt32 throws a
             // FormatException that nothing here catches.
             if (appointment.CustomFields["SCHEDULEGROUP"] == null)
-                appointment.CustomFields["SCHEDULEGROUP"] = (int)0;
+                appointment.CustomFields["SCHEDULEGROUP"] = 0;
             else
             {
                 if (appointment.CustomFields["SCHEDULEGROUP"].ToString().Length > 0)

@@ -15,8 +15,7 @@ namespace ZenmeTix.DataAdapter
         {
             // Only info types 1 and 2 are loaded, ordered by date period.
             string strSQL = "SELECT * FROM EVENTSANDVACATIONS WHERE INFOTYPE = 1 OR INFOTYPE = 2 ORDER BY DATEPERIOD";
-            var specialBE = ExecuteSelect(strSQL, (conn, sql) => conn.Query<EventsAndVacationsBE>(sql).ToList());
-            return specialBE;
+            return ExecuteSelect(strSQL, (conn, sql) => conn.Query<EventsAndVacationsBE>(sql).ToList());
         }
 
 

@@ -397,8 +397,7 @@ namespace ZenmeTix.DataAdapter
 
         public string SaveSettings(ZenmeTix.BusinessEntities.ScheduleItemSeriesSettingsBE scheduleItemSeriesBE)
         {
-            string result = Newtonsoft.Json.JsonConvert.SerializeObject(scheduleItemSeriesBE);
-            return result;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(scheduleItemSeriesBE);
         }
 
         public ZenmeTix.BusinessEntities.ScheduleItemSeriesSettingsBE FillSettings(ZenmeTix.BusinessEntities.ScheduleItemBE scheduleItemBE,
