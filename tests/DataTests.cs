@@ -10,7 +10,7 @@ using ZenmeTix.DataAdapter;
 namespace ZenmeTix.Tests
 {
     /// <summary>
-    /// The data layer against the real Firebird server, one test per data area of the jobs.
+    /// The data layer against the real Firebird server, one test per data area.
     /// </summary>
     [Collection("Database")]
     public class DataTests

@@ -18,7 +18,7 @@ using ZenmeTix.Presentation;
 namespace ZenmeTix.Tests
 {
     /// <summary>
-    /// The start of the program (job 1) in the parts Presentation adds: database check, default
+    /// The start of the program in the parts Presentation adds: database check, default
     /// planning data, login, and what the main window stores at its close.
     /// </summary>
     [Collection("Database")]
