@@ -35,14 +35,14 @@ namespace ZenmeTix.ConvertOldData
                 document.InnerXml = strSettings;
                 // The document element is the root of the settings, so a leading XML declaration,
                 // comment or whitespace node is skipped.
-                XmlNode firstChild = document.DocumentElement;
+                XmlNode rootElement = document.DocumentElement;
                 // A root with no children leaves every property untouched.
-                if (firstChild.HasChildNodes)
+                if (rootElement.HasChildNodes)
                 {
                     // The foreach casts every child to XmlElement. A text, comment or CDATA node
                     // directly under the root throws InvalidCastException, and here that exception
                     // reaches the caller.
-                    foreach (XmlElement element in firstChild.ChildNodes)
+                    foreach (XmlElement element in rootElement.ChildNodes)
                     {
                         // The section name is tested inside this inner loop, so every section is
                         // enumerated and each of its children is cast. A non-element child in any
@@ -467,13 +467,13 @@ namespace ZenmeTix.ConvertOldData
                 // below then hands back the entity untouched.
                 document.InnerXml = strSettings;
                 // As in GetMappings, the document element is the root.
-                XmlNode firstChild = document.DocumentElement;
-                if (firstChild.HasChildNodes)
+                XmlNode rootElement = document.DocumentElement;
+                if (rootElement.HasChildNodes)
                 {
                     // A non-element node directly under the root, or inside any section, throws
                     // InvalidCastException. Here the catch absorbs it and reading stops at that
                     // point.
-                    foreach (XmlElement element in firstChild.ChildNodes)
+                    foreach (XmlElement element in rootElement.ChildNodes)
                     {
                         foreach (XmlElement element2 in element.ChildNodes)
                         {
