@@ -4,10 +4,10 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
-dotnet build -v q -nologo 006_ZenmeTixPresentation/ZenmeTix.csproj -c Release
+dotnet build -v q -nologo ZenmeTix.Presentation/ZenmeTix.csproj -c Release
 db=/var/lib/firebird/3.0/data/zenmetix.fdb
 [ -f "$db" ] || bash scripts/createdb.sh "$db"
-cd 006_ZenmeTixPresentation/bin/Release/net48
+cd ZenmeTix.Presentation/bin/Release/net48
 [ -f ZenmeTix.ini ] || printf '[DBInfo]\r\nDBServer=127.0.0.1\r\nDBFile=%s\r\n' "$db" > ZenmeTix.ini
 export MONO_IOMAP=all
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a mono ZenmeTix.exe; fi
