@@ -723,9 +723,10 @@ namespace ZenmeTix.Presentation
                         }
                     }
 
-                    // isValid becomes true once any row has a valid slot, and stays false once any
-                    // filled slot has a start that is not earlier than its end.
-                    if (!hasInvalidRange && (isValid || first || second || third))
+                    // A slot flag stays true until that slot is filled invalidly, so isValid is true
+                    // once any row has a valid slot, and stays false once any filled slot has a start
+                    // that is not earlier than its end.
+                    if (!hasInvalidRange && (first || second || third))
                     {
                         isValid = true;
                     }

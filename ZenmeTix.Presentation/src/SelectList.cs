@@ -483,21 +483,9 @@ namespace ZenmeTix.Presentation
 
         private void SelectList_KeyUp(object sender, KeyEventArgs e)
         {
-            // KeyPreview is on, so the form sees these keys before the grid. F2 to F4 mirror New,
-            // Edit and Delete only when the bar item has no shortcut of its own, and F1 opens help.
-            if (e.KeyCode == Keys.F2 && !btnNeu.ItemShortcut.IsExist)
-            {
-                barNeu_ItemClick(sender, null);
-            }
-            else if (e.KeyCode == Keys.F3 && !btnBearbeiten.ItemShortcut.IsExist)
-            {
-                btnBearbeiten_ItemClick(sender, null);
-            }
-            else if (e.KeyCode == Keys.F4 && !btnLoeschen.ItemShortcut.IsExist)
-            {
-                btnLoeschen_ItemClick(sender, null);
-            }
-            else if (e.KeyCode == Keys.F1)
+            // KeyPreview is on, so the form sees these keys before the grid. F2 to F4 are the
+            // shortcuts of New, Edit and Delete in the bar; F1 opens help.
+            if (e.KeyCode == Keys.F1)
             {
                 btnHilfe_Click(sender, null);
             }

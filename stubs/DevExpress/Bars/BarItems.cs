@@ -28,7 +28,6 @@ namespace DevExpress.XtraBars
     {
         public BarShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
-        public bool IsExist { get { return Key != Keys.None; } }
     }
 
     public class BarItemImageOptions
