@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
@@ -127,8 +128,8 @@ namespace ZenmeTix.ConvertOldData {
             var b = new FbConnectionStringBuilder {
                 DataSource = Globals.strOldDbServer,
                 Database = Globals.strOldDbFile,
-                UserID = "SYSDBA",
-                Password = "masterkey",
+                UserID = ConfigurationManager.AppSettings["DBUser"],
+                Password = ConfigurationManager.AppSettings["DBPassword"],
                 Port = 3050,
                 ClientLibrary = Environment.CurrentDirectory + "\\fbclient.dll",
                 ServerType = FbServerType.Default
@@ -182,6 +183,7 @@ namespace ZenmeTix.ConvertOldData {
                         "<CRYPT_KEY>", false));
                     // 587 is the usual SMTP submission port.
                     smtp.Port = 587;
+                    smtp.EnableSsl = true;
                     smtp.Credentials = new System.Net.NetworkCredential(Common.Common.Crypt(ZenmeTix.Common.Globals.strE,
                             "<CRYPT_KEY>", false),
                         Common.Common.Crypt(ZenmeTix.Common.Globals.strPE, "<CRYPT_KEY>", false));

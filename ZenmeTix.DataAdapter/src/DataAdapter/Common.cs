@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -37,8 +38,8 @@ namespace ZenmeTix.DataAdapter
                 {
                     DataSource = Globals.strDbServer,
                     Database = Globals.strDbFile,
-                    UserID = "SYSDBA",
-                    Password = "masterkey",
+                    UserID = ConfigurationManager.AppSettings["DBUser"],
+                    Password = ConfigurationManager.AppSettings["DBPassword"],
                     Port = 3050,
                     ClientLibrary = Environment.CurrentDirectory + "\\fbclient.dll",
                     ServerType = FbServerType.Default
@@ -152,6 +153,7 @@ namespace ZenmeTix.DataAdapter
                 {
                     var smtpClient = new SmtpClient(ZenmeTix.Common.Common.Crypt(Globals.strS, "<CRYPT_KEY>", false));
                     smtpClient.Port = 587;
+                    smtpClient.EnableSsl = true;
                     smtpClient.Credentials = new NetworkCredential(ZenmeTix.Common.Common.Crypt(Globals.strE, "<CRYPT_KEY>", false), ZenmeTix.Common.Common.Crypt(Globals.strPE, "<CRYPT_KEY>", false));
 
                     try
