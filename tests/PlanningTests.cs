@@ -238,6 +238,31 @@ namespace ZenmeTix.Tests
         }
 
         [Fact]
+        public void ScheduleSettings_ShowTheTimelineScrollbar_AndTakeAGroupOffThisScheduleAlone()
+        {
+            ScheduleBE schedule = ScheduleWithRessource(out _);
+            string grpId = new SchedResGrpIdDA().LoadAllRessourceGroupsForSchedule(schedule.SCHEDID).Single().RESGRPID;
+            string otherSchedId = new ScheduleDA().InsertDefaultSchedule();
+            new SchedResGrpIdDA().InsertRessourceGroupForSchedule(otherSchedId, grpId, 0);
+            schedule.SETTINGSBE.ActiveScheduleTimeline.DateTimeScrollBar = true;
+            schedule.SETTINGSBE.ActiveScheduleWorkingWeek.Timeline = false;
+            ActiveUserBE.Create.UserSettingsBE.UsrGenerell.WarnOnDelete = 0;
+
+            using (var settings = new ScheduleSettings(schedule.SETTINGSBE, schedule.SCHEDID, _db.DefaultResSettings))
+            {
+                settings.Show();
+                Assert.True(Field<CheckEdit>(settings, "chkChronologischRollbalken").Checked);
+                Assert.False(Field<CheckEdit>(settings, "chkArbeitswocheZeitleiste").Checked);
+
+                // "Ressourcengruppen akt. Planung", then "Löschen" on its only group.
+                typeof(ScheduleSettings).GetMethod("nbRessourcenGruppenScheduler_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, new object[] { null, null });
+                Field<SimpleButton>(settings, "btnResGroupDelete").PerformClick();
+            }
+            Assert.Empty(new SchedResGrpIdDA().LoadAllRessourceGroupsForSchedule(schedule.SCHEDID));
+            Assert.Equal(grpId, new SchedResGrpIdDA().LoadAllRessourceGroupsForSchedule(otherSchedId).Single().RESGRPID);
+        }
+
+        [Fact]
         public void SelectRessourceGroup_TickedGroupIsLinkedToTheSchedule()
         {
             string schedId = new ScheduleDA().InsertDefaultSchedule();

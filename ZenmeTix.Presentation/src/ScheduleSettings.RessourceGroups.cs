@@ -345,7 +345,7 @@ namespace ZenmeTix.Presentation
                     {
                         // In scheduler mode, only the link between this schedule and the group is
                         // removed. The group itself and its resources stay.
-                        _schedResGrpIdDA.DeleteRessourceGroupForScheduler(strId);
+                        _schedResGrpIdDA.DeleteRessourceGroupFromSchedule(_scheduleID, strId);
                         GetRessourceGroupsForScheduler();
                     }
                 }

@@ -455,7 +455,7 @@ namespace ZenmeTix.Presentation
             this.chkChronologischAuswahlleiste.Checked = this._schedulerSettingsBE.ActiveScheduleTimeline.SelectBar;
 
             this.scScheduler.Views.TimelineView.DateTimeScrollbarVisible = this._schedulerSettingsBE.ActiveScheduleTimeline.DateTimeScrollBar;
-            this.chkArbeitswocheZeitleiste.Checked = this._schedulerSettingsBE.ActiveScheduleTimeline.DateTimeScrollBar;
+            this.chkChronologischRollbalken.Checked = this._schedulerSettingsBE.ActiveScheduleTimeline.DateTimeScrollBar;
 
             if (this._schedulerSettingsBE.ActiveScheduleTimeline.Navigator)
             {

@@ -106,6 +106,13 @@ namespace ZenmeTix.DataAdapter
             dynPar.Add("@RESGRPID", strID);
             return ExecuteChange("DELETE FROM SCHEDRESGRPIDS WHERE RESGRPID = @RESGRPID", dynPar);
         }
+        public bool DeleteRessourceGroupFromSchedule(string strSCHEDID, string strRESGRPID)
+        {
+            DynamicParameters dynPar = new DynamicParameters();
+            dynPar.Add("@SCHEDID", strSCHEDID);
+            dynPar.Add("@RESGRPID", strRESGRPID);
+            return ExecuteChange("DELETE FROM SCHEDRESGRPIDS WHERE SCHEDID = @SCHEDID AND RESGRPID = @RESGRPID", dynPar);
+        }
         public bool InsertRessourceGroupForSchedule(string strSCHEDID, string strRESGRPID, int intTRANSFER)
         {
             DynamicParameters dynPar = new DynamicParameters();
