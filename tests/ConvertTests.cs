@@ -70,6 +70,23 @@ namespace ZenmeTix.Tests
         }
 
         [Fact]
+        public void Transfer_ReportsAnUnreadableSeries_AndLeavesAUserWithoutGroupOutOfTheAdminGroup()
+        {
+            using (var conn = new FbConnection(CreateOldDatabase(Path.Combine(_db.Folder, "old4.fdb"))))
+            {
+                // No old group is named "Administrator".
+                conn.Execute("UPDATE USERGROUPS SET GROUPNAME = 'Chefs' WHERE USRGRPID = 'G-1'");
+                Insert(conn, "USERS", new { USRID = "U-3", USRNAME = "Neumann" });
+                Insert(conn, "SCHEDULEITEMS", new { SCHEDITEMID = "I-2", SCHEDID = "S-1", RESID = 501, CAPTION = "Prüfung",
+                    STARTDATE = new DateTime(2024, 3, 5, 8, 0, 0), ENDDATE = new DateTime(2024, 3, 5, 9, 0, 0),
+                    SERIESINFO = "<Series><Pattern><Periodicity>zwei</Periodicity></Pattern></Series>" });
+            }
+
+            Assert.Contains(Transfer().GetConvertError(), e => e.ERRID == "I-2" && e.AREA == "Planungseintrag");
+            Assert.Null(new UserDA().LoadUserByUserName("Neumann").USRGRPID);
+        }
+
+        [Fact]
         public void CheckDirect_FindsTheOldDatabaseNamedInTheSetFileOfTheFolderChosen()
         {
             string folder = Path.Combine(_db.Folder, "alt");

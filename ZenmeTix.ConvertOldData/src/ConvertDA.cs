@@ -1167,7 +1167,7 @@ namespace ZenmeTix.ConvertOldData
                     // Moves members of the old administrator group to the existing admin group's
                     // id. If no old group was named "Administrator", the stored id is null and no
                     // user matches.
-                    if (oldUserBE.USRGRPID == _oldAdminUserGroupID && _newUserGroupAdmin != null)
+                    if (_oldAdminUserGroupID != null && oldUserBE.USRGRPID == _oldAdminUserGroupID && _newUserGroupAdmin != null)
                     {
                         oldUserBE.USRGRPID = _newUserGroupAdmin.USRGRPID;
                     }

@@ -155,10 +155,9 @@ namespace ZenmeTix.ConvertOldData
             }
             catch
             {
-                // Any parse error ends the fill early but still returns the object. Fields set
-                // before the bad element keep their new values, and everything after it keeps its
-                // old ones.
-                return _scheduleItemSeriesBE;
+                // Any parse error ends the fill and reaches the caller, which reports the entry as
+                // not converted instead of storing a half-read series.
+                throw;
             }
         }
 
